@@ -1,0 +1,1017 @@
+namespace DuplicateFinder
+{
+    public partial class DuplicateFinderForm : global::BaseFormsKit.BaseForm
+    {
+        /// <summary>
+        /// This property only wraps the field, with no event wiring. Swapping the menu strip
+        /// attaches no handlers to the new one.
+        /// </summary>
+        internal virtual global::System.Windows.Forms.MenuStrip tMenu
+        {
+            get
+            {
+                // The getter only reads the backing field, so reads take no lock and may see the
+                // value from before a concurrent set.
+                global::System.Windows.Forms.MenuStrip e = this.mainMenu;
+                return e;
+            }
+            // Synchronized on an instance member locks on this form for the whole setter. Two
+            // concurrent assignments cannot interleave the detach, swap and attach steps. Any
+            // other code that locks on this form contends with these setters.
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                this.mainMenu = value;
+            }
+        }
+        
+        internal virtual global::System.Windows.Forms.ToolStripMenuItem m_file
+        {
+            get
+            {
+                global::System.Windows.Forms.ToolStripMenuItem e = this.fileMenu;
+                return e;
+            }
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                this.fileMenu = value;
+            }
+        }
+        
+        internal virtual global::System.Windows.Forms.ToolStripMenuItem m_newSession
+        {
+            get
+            {
+                global::System.Windows.Forms.ToolStripMenuItem e = this.newSessionMenu;
+                return e;
+            }
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                // A fresh delegate still removes the earlier subscription, because .NET delegates
+                // compare equal when they share the same target instance and method. The old item
+                // therefore loses exactly the one handler this setter added.
+                global::System.EventHandler e = new global::System.EventHandler(this.HandleNewSessionClick);
+                global::System.Windows.Forms.ToolStripMenuItem i = this.newSessionMenu;
+                // A null old value means no item was wired yet, which happens on the first
+                // assignment. Skipping the removal avoids a NullReferenceException.
+                if (i != null)
+                {
+                    i.Click -= e;
+                }
+                // Detach comes before the field swap, and attach comes after it. Reassigning the
+                // same item therefore leaves exactly one Click subscription, not two. Skipping the
+                // detach would make HandleNewSessionClick run twice per click.
+                this.newSessionMenu = value;
+                i = this.newSessionMenu;
+                // Assigning null unwires the old item and leaves nothing subscribed.
+                if (i != null)
+                {
+                    i.Click += e;
+                }
+            }
+        }
+        
+        internal virtual global::System.Windows.Forms.ToolStripMenuItem m_SaveResult
+        {
+            get
+            {
+                global::System.Windows.Forms.ToolStripMenuItem e = this.saveResultMenu;
+                return e;
+            }
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                // Same detach, swap and attach order as the other menu setters.
+                // HandleSaveResultClick stays attached to exactly one item, and a null value just
+                // unwires it.
+                global::System.EventHandler e = new global::System.EventHandler(this.HandleSaveResultClick);
+                global::System.Windows.Forms.ToolStripMenuItem i = this.saveResultMenu;
+                if (i != null)
+                {
+                    i.Click -= e;
+                }
+                this.saveResultMenu = value;
+                i = this.saveResultMenu;
+                if (i != null)
+                {
+                    i.Click += e;
+                }
+            }
+        }
+        
+        internal virtual global::System.Windows.Forms.ToolStripMenuItem m_LoadResult
+        {
+            get
+            {
+                global::System.Windows.Forms.ToolStripMenuItem e = this.loadResultMenu;
+                return e;
+            }
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                // HandleLoadResultClick follows the same single-subscription rule. Reassigning the
+                // same item does not double the handler.
+                global::System.EventHandler e = new global::System.EventHandler(this.HandleLoadResultClick);
+                global::System.Windows.Forms.ToolStripMenuItem i = this.loadResultMenu;
+                if (i != null)
+                {
+                    i.Click -= e;
+                }
+                this.loadResultMenu = value;
+                i = this.loadResultMenu;
+                if (i != null)
+                {
+                    i.Click += e;
+                }
+            }
+        }
+        
+        /// <summary>
+        /// Separators carry no events, so the setter only stores the field.
+        /// </summary>
+        internal virtual global::System.Windows.Forms.ToolStripSeparator SeparatorTwo
+        {
+            get
+            {
+                global::System.Windows.Forms.ToolStripSeparator e = this.fileMenuSeparator1;
+                return e;
+            }
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                this.fileMenuSeparator1 = value;
+            }
+        }
+        
+        internal virtual global::System.Windows.Forms.ToolStripMenuItem mexport
+        {
+            get
+            {
+                global::System.Windows.Forms.ToolStripMenuItem e = this.exportMenu;
+                return e;
+            }
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                // HandleExportClick moves with the item. The export item that was replaced no
+                // longer triggers an export.
+                global::System.EventHandler e = new global::System.EventHandler(this.HandleExportClick);
+                global::System.Windows.Forms.ToolStripMenuItem i = this.exportMenu;
+                if (i != null)
+                {
+                    i.Click -= e;
+                }
+                this.exportMenu = value;
+                i = this.exportMenu;
+                if (i != null)
+                {
+                    i.Click += e;
+                }
+            }
+        }
+        
+        internal virtual global::System.Windows.Forms.ToolStripSeparator SeparatorThree
+        {
+            get
+            {
+                global::System.Windows.Forms.ToolStripSeparator e = this.fileMenuSeparator2;
+                return e;
+            }
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                this.fileMenuSeparator2 = value;
+            }
+        }
+        
+        internal virtual global::System.Windows.Forms.ToolStripMenuItem m_close
+        {
+            get
+            {
+                global::System.Windows.Forms.ToolStripMenuItem e = this.closeMenu;
+                return e;
+            }
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                // HandleCloseClick is detached from the old item before the new one is stored. A
+                // replaced close item can no longer close the form.
+                global::System.EventHandler e = new global::System.EventHandler(this.HandleCloseClick);
+                global::System.Windows.Forms.ToolStripMenuItem i = this.closeMenu;
+                if (i != null)
+                {
+                    i.Click -= e;
+                }
+                this.closeMenu = value;
+                i = this.closeMenu;
+                if (i != null)
+                {
+                    i.Click += e;
+                }
+            }
+        }
+        
+        internal virtual global::System.Windows.Forms.ToolStripMenuItem m_action
+        {
+            get
+            {
+                global::System.Windows.Forms.ToolStripMenuItem e = this.actionMenu;
+                return e;
+            }
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                // This hooks DropDownOpened, not Click. The handler runs each time the submenu has
+                // been shown, so it sees the menu's current items. The detach and attach order
+                // matches the Click setters.
+                global::System.EventHandler e = new global::System.EventHandler(this.HandleActionDropDownOpened);
+                global::System.Windows.Forms.ToolStripMenuItem i = this.actionMenu;
+                if (i != null)
+                {
+                    i.DropDownOpened -= e;
+                }
+                this.actionMenu = value;
+                i = this.actionMenu;
+                if (i != null)
+                {
+                    i.DropDownOpened += e;
+                }
+            }
+        }
+        
+        internal virtual global::System.Windows.Forms.ToolStripMenuItem m_view
+        {
+            get
+            {
+                global::System.Windows.Forms.ToolStripMenuItem e = this.viewMenu;
+                return e;
+            }
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                this.viewMenu = value;
+            }
+        }
+        
+        internal virtual global::System.Windows.Forms.ToolStripMenuItem m_Language
+        {
+            get
+            {
+                global::System.Windows.Forms.ToolStripMenuItem e = this.languageMenu;
+                return e;
+            }
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                // HandleLanguageClick is wired to the parent language item's Click. Clicks on its
+                // submenu entries are not routed here by this setter.
+                global::System.EventHandler e = new global::System.EventHandler(this.HandleLanguageClick);
+                global::System.Windows.Forms.ToolStripMenuItem i = this.languageMenu;
+                if (i != null)
+                {
+                    i.Click -= e;
+                }
+                this.languageMenu = value;
+                i = this.languageMenu;
+                if (i != null)
+                {
+                    i.Click += e;
+                }
+            }
+        }
+        
+        internal virtual global::System.Windows.Forms.ToolStripSeparator SeparatorEight
+        {
+            get
+            {
+                global::System.Windows.Forms.ToolStripSeparator e = this.viewMenuSeparator1;
+                return e;
+            }
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                this.viewMenuSeparator1 = value;
+            }
+        }
+        
+        internal virtual global::System.Windows.Forms.ToolStripMenuItem m_preview
+        {
+            get
+            {
+                global::System.Windows.Forms.ToolStripMenuItem e = this.previewMenu;
+                return e;
+            }
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                // Same single-subscription rule as the other items, with HandlePreviewClick.
+                global::System.EventHandler e = new global::System.EventHandler(this.HandlePreviewClick);
+                global::System.Windows.Forms.ToolStripMenuItem i = this.previewMenu;
+                if (i != null)
+                {
+                    i.Click -= e;
+                }
+                this.previewMenu = value;
+                i = this.previewMenu;
+                if (i != null)
+                {
+                    i.Click += e;
+                }
+            }
+        }
+        
+        internal virtual global::System.Windows.Forms.ToolStripMenuItem m_FileSizeFormat
+        {
+            get
+            {
+                global::System.Windows.Forms.ToolStripMenuItem e = this.fileSizeFormatMenu;
+                return e;
+            }
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                // This parent size-format item only stores the field. The unit choices below it
+                // each wire their own handler.
+                this.fileSizeFormatMenu = value;
+            }
+        }
+        
+        internal virtual global::System.Windows.Forms.ToolStripMenuItem m_Automatic
+        {
+            get
+            {
+                global::System.Windows.Forms.ToolStripMenuItem e = this.automaticSizeMenu;
+                return e;
+            }
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                // HandleAutomaticClick is one of five size-unit handlers, each bound to its own
+                // item. Replacing one item rewires only that choice.
+                global::System.EventHandler e = new global::System.EventHandler(this.HandleAutomaticClick);
+                global::System.Windows.Forms.ToolStripMenuItem i = this.automaticSizeMenu;
+                if (i != null)
+                {
+                    i.Click -= e;
+                }
+                this.automaticSizeMenu = value;
+                i = this.automaticSizeMenu;
+                if (i != null)
+                {
+                    i.Click += e;
+                }
+            }
+        }
+        
+        internal virtual global::System.Windows.Forms.ToolStripSeparator SeparatorTwentyFive
+        {
+            get
+            {
+                global::System.Windows.Forms.ToolStripSeparator e = this.viewMenuSeparator2;
+                return e;
+            }
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                this.viewMenuSeparator2 = value;
+            }
+        }
+        
+        internal virtual global::System.Windows.Forms.ToolStripMenuItem m_ShowInGB
+        {
+            get
+            {
+                global::System.Windows.Forms.ToolStripMenuItem e = this.showInGbMenu;
+                return e;
+            }
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                // Same detach, swap and attach order, bound to HandleShowInGbClick.
+                global::System.EventHandler e = new global::System.EventHandler(this.HandleShowInGbClick);
+                global::System.Windows.Forms.ToolStripMenuItem i = this.showInGbMenu;
+                if (i != null)
+                {
+                    i.Click -= e;
+                }
+                this.showInGbMenu = value;
+                i = this.showInGbMenu;
+                if (i != null)
+                {
+                    i.Click += e;
+                }
+            }
+        }
+        
+        internal virtual global::System.Windows.Forms.ToolStripMenuItem m_ShowInMB
+        {
+            get
+            {
+                global::System.Windows.Forms.ToolStripMenuItem e = this.showInMbMenu;
+                return e;
+            }
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                // Same detach, swap and attach order, bound to HandleShowInMbClick.
+                global::System.EventHandler e = new global::System.EventHandler(this.HandleShowInMbClick);
+                global::System.Windows.Forms.ToolStripMenuItem i = this.showInMbMenu;
+                if (i != null)
+                {
+                    i.Click -= e;
+                }
+                this.showInMbMenu = value;
+                i = this.showInMbMenu;
+                if (i != null)
+                {
+                    i.Click += e;
+                }
+            }
+        }
+        
+        internal virtual global::System.Windows.Forms.ToolStripMenuItem m_ShowInKB
+        {
+            get
+            {
+                global::System.Windows.Forms.ToolStripMenuItem e = this.showInKbMenu;
+                return e;
+            }
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                // Same detach, swap and attach order, bound to HandleShowInKbClick.
+                global::System.EventHandler e = new global::System.EventHandler(this.HandleShowInKbClick);
+                global::System.Windows.Forms.ToolStripMenuItem i = this.showInKbMenu;
+                if (i != null)
+                {
+                    i.Click -= e;
+                }
+                this.showInKbMenu = value;
+                i = this.showInKbMenu;
+                if (i != null)
+                {
+                    i.Click += e;
+                }
+            }
+        }
+        
+        internal virtual global::System.Windows.Forms.ToolStripMenuItem m_ShowInBytes
+        {
+            get
+            {
+                global::System.Windows.Forms.ToolStripMenuItem e = this.showInBytesMenu;
+                return e;
+            }
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                // Same detach, swap and attach order, bound to HandleShowInBytesClick.
+                global::System.EventHandler e = new global::System.EventHandler(this.HandleShowInBytesClick);
+                global::System.Windows.Forms.ToolStripMenuItem i = this.showInBytesMenu;
+                if (i != null)
+                {
+                    i.Click -= e;
+                }
+                this.showInBytesMenu = value;
+                i = this.showInBytesMenu;
+                if (i != null)
+                {
+                    i.Click += e;
+                }
+            }
+        }
+        
+        internal virtual global::System.Windows.Forms.ToolStripSeparator SeparatorOneHundredOne
+        {
+            get
+            {
+                global::System.Windows.Forms.ToolStripSeparator e = this.viewMenuSeparator3;
+                return e;
+            }
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                this.viewMenuSeparator3 = value;
+            }
+        }
+        
+        internal virtual global::System.Windows.Forms.ToolStripMenuItem m_AlwaysOnTop
+        {
+            get
+            {
+                global::System.Windows.Forms.ToolStripMenuItem e = this.alwaysOnTopMenu;
+                return e;
+            }
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                // HandleAlwaysOnTopClick is subscribed once per assigned item. A double
+                // subscription would run the handler twice per click, and two runs of a toggle
+                // cancel each other out.
+                global::System.EventHandler e = new global::System.EventHandler(this.HandleAlwaysOnTopClick);
+                global::System.Windows.Forms.ToolStripMenuItem i = this.alwaysOnTopMenu;
+                if (i != null)
+                {
+                    i.Click -= e;
+                }
+                this.alwaysOnTopMenu = value;
+                i = this.alwaysOnTopMenu;
+                if (i != null)
+                {
+                    i.Click += e;
+                }
+            }
+        }
+        
+        internal virtual global::System.Windows.Forms.ToolStripMenuItem m_help
+        {
+            get
+            {
+                global::System.Windows.Forms.ToolStripMenuItem e = this.helpMenu;
+                return e;
+            }
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                // The help parent item has no handler here. Only its entries below respond to
+                // clicks.
+                this.helpMenu = value;
+            }
+        }
+        
+        internal virtual global::System.Windows.Forms.ToolStripMenuItem m_Activate
+        {
+            get
+            {
+                global::System.Windows.Forms.ToolStripMenuItem e = this.activateMenu;
+                return e;
+            }
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                // HandleActivateClick follows the same order. A null value leaves activation
+                // unreachable from this item.
+                global::System.EventHandler e = new global::System.EventHandler(this.HandleActivateClick);
+                global::System.Windows.Forms.ToolStripMenuItem i = this.activateMenu;
+                if (i != null)
+                {
+                    i.Click -= e;
+                }
+                this.activateMenu = value;
+                i = this.activateMenu;
+                if (i != null)
+                {
+                    i.Click += e;
+                }
+            }
+        }
+        
+        internal virtual global::System.Windows.Forms.ToolStripMenuItem m_BuyNow
+        {
+            get
+            {
+                global::System.Windows.Forms.ToolStripMenuItem e = this.buyNowMenu;
+                return e;
+            }
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                // Same detach, swap and attach order, bound to HandleBuyNowClick.
+                global::System.EventHandler e = new global::System.EventHandler(this.HandleBuyNowClick);
+                global::System.Windows.Forms.ToolStripMenuItem i = this.buyNowMenu;
+                if (i != null)
+                {
+                    i.Click -= e;
+                }
+                this.buyNowMenu = value;
+                i = this.buyNowMenu;
+                if (i != null)
+                {
+                    i.Click += e;
+                }
+            }
+        }
+        
+        internal virtual global::System.Windows.Forms.ToolStripSeparator sep_buynow
+        {
+            get
+            {
+                global::System.Windows.Forms.ToolStripSeparator e = this.buyNowSeparator;
+                return e;
+            }
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                this.buyNowSeparator = value;
+            }
+        }
+        
+        internal virtual global::System.Windows.Forms.ToolStripMenuItem m_OnlineHelp
+        {
+            get
+            {
+                global::System.Windows.Forms.ToolStripMenuItem e = this.onlineHelpMenu;
+                return e;
+            }
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                // Same detach, swap and attach order, bound to HandleOnlineHelpClick.
+                global::System.EventHandler e = new global::System.EventHandler(this.HandleOnlineHelpClick);
+                global::System.Windows.Forms.ToolStripMenuItem i = this.onlineHelpMenu;
+                if (i != null)
+                {
+                    i.Click -= e;
+                }
+                this.onlineHelpMenu = value;
+                i = this.onlineHelpMenu;
+                if (i != null)
+                {
+                    i.Click += e;
+                }
+            }
+        }
+        
+        internal virtual global::System.Windows.Forms.ToolStripMenuItem FaqMenu
+        {
+            get
+            {
+                global::System.Windows.Forms.ToolStripMenuItem e = this.faqMenu;
+                return e;
+            }
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                // Same detach, swap and attach order, bound to HandleFaqClick.
+                global::System.EventHandler e = new global::System.EventHandler(this.HandleFaqClick);
+                global::System.Windows.Forms.ToolStripMenuItem i = this.faqMenu;
+                if (i != null)
+                {
+                    i.Click -= e;
+                }
+                this.faqMenu = value;
+                i = this.faqMenu;
+                if (i != null)
+                {
+                    i.Click += e;
+                }
+            }
+        }
+        
+        internal virtual global::System.Windows.Forms.ToolStripSeparator SeparatorTwelve
+        {
+            get
+            {
+                global::System.Windows.Forms.ToolStripSeparator e = this.helpSeparator1;
+                return e;
+            }
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                this.helpSeparator1 = value;
+            }
+        }
+        
+        internal virtual global::System.Windows.Forms.ToolStripMenuItem m_CheckUpdate
+        {
+            get
+            {
+                global::System.Windows.Forms.ToolStripMenuItem e = this.checkUpdateMenu;
+                return e;
+            }
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                // Same detach, swap and attach order, bound to HandleCheckUpdateClick.
+                global::System.EventHandler e = new global::System.EventHandler(this.HandleCheckUpdateClick);
+                global::System.Windows.Forms.ToolStripMenuItem i = this.checkUpdateMenu;
+                if (i != null)
+                {
+                    i.Click -= e;
+                }
+                this.checkUpdateMenu = value;
+                i = this.checkUpdateMenu;
+                if (i != null)
+                {
+                    i.Click += e;
+                }
+            }
+        }
+        
+        internal virtual global::System.Windows.Forms.ToolStripMenuItem m_CreateTicket
+        {
+            get
+            {
+                global::System.Windows.Forms.ToolStripMenuItem e = this.createTicketMenu;
+                return e;
+            }
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                // Same detach, swap and attach order, bound to HandleCreateTicketClick.
+                global::System.EventHandler e = new global::System.EventHandler(this.HandleCreateTicketClick);
+                global::System.Windows.Forms.ToolStripMenuItem i = this.createTicketMenu;
+                if (i != null)
+                {
+                    i.Click -= e;
+                }
+                this.createTicketMenu = value;
+                i = this.createTicketMenu;
+                if (i != null)
+                {
+                    i.Click += e;
+                }
+            }
+        }
+        
+        internal virtual global::System.Windows.Forms.ToolStripSeparator SeparatorThirteen
+        {
+            get
+            {
+                global::System.Windows.Forms.ToolStripSeparator e = this.helpSeparator2;
+                return e;
+            }
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                this.helpSeparator2 = value;
+            }
+        }
+        
+        internal virtual global::System.Windows.Forms.ToolStripMenuItem m_AboutUs
+        {
+            get
+            {
+                global::System.Windows.Forms.ToolStripMenuItem e = this.aboutMenu;
+                return e;
+            }
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                // Same detach, swap and attach order, bound to HandleAboutClick.
+                global::System.EventHandler e = new global::System.EventHandler(this.HandleAboutClick);
+                global::System.Windows.Forms.ToolStripMenuItem i = this.aboutMenu;
+                if (i != null)
+                {
+                    i.Click -= e;
+                }
+                this.aboutMenu = value;
+                i = this.aboutMenu;
+                if (i != null)
+                {
+                    i.Click += e;
+                }
+            }
+        }
+        
+        internal virtual global::System.Windows.Forms.Panel Panel2
+        {
+            get
+            {
+                global::System.Windows.Forms.Panel e = this.bottomPanel;
+                return e;
+            }
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                // Containers such as this panel, the tool strip and the status strip only store
+                // the field. Child controls keep their own wiring.
+                this.bottomPanel = value;
+            }
+        }
+        
+        internal virtual global::System.Windows.Forms.ToolStrip ts_main
+        {
+            get
+            {
+                global::System.Windows.Forms.ToolStrip e = this.mainToolStrip;
+                return e;
+            }
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                this.mainToolStrip = value;
+            }
+        }
+        
+        internal virtual global::System.Windows.Forms.ToolStripButton tScan
+        {
+            get
+            {
+                global::System.Windows.Forms.ToolStripButton e = this.scanButton;
+                return e;
+            }
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                // HandleScanClick is moved from the old button to the new one. A replaced button
+                // can no longer start a scan.
+                global::System.EventHandler e = new global::System.EventHandler(this.HandleScanClick);
+                global::System.Windows.Forms.ToolStripButton i = this.scanButton;
+                if (i != null)
+                {
+                    i.Click -= e;
+                }
+                this.scanButton = value;
+                i = this.scanButton;
+                if (i != null)
+                {
+                    i.Click += e;
+                }
+            }
+        }
+        
+        internal virtual global::System.Windows.Forms.ToolStripButton tCancel
+        {
+            get
+            {
+                global::System.Windows.Forms.ToolStripButton e = this.cancelButton;
+                return e;
+            }
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                // HandleCancelClick follows the same rule, so exactly one button at a time can
+                // trigger a cancel.
+                global::System.EventHandler e = new global::System.EventHandler(this.HandleCancelClick);
+                global::System.Windows.Forms.ToolStripButton i = this.cancelButton;
+                if (i != null)
+                {
+                    i.Click -= e;
+                }
+                this.cancelButton = value;
+                i = this.cancelButton;
+                if (i != null)
+                {
+                    i.Click += e;
+                }
+            }
+        }
+        
+        internal virtual global::System.Windows.Forms.ToolStripSeparator ToolStripLabel1
+        {
+            get
+            {
+                global::System.Windows.Forms.ToolStripSeparator e = this.toolStripSeparator1;
+                return e;
+            }
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                this.toolStripSeparator1 = value;
+            }
+        }
+        
+        internal virtual global::System.Windows.Forms.ToolStripDropDownButton tMarking
+        {
+            get
+            {
+                global::System.Windows.Forms.ToolStripDropDownButton e = this.markingDropDown;
+                return e;
+            }
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                // This uses DropDownOpening, which fires before the drop-down is shown. The
+                // handler can still change its items before the user sees them. This differs from
+                // the action menu, which uses DropDownOpened.
+                global::System.EventHandler e = new global::System.EventHandler(this.HandleMarkingDropDownOpening);
+                global::System.Windows.Forms.ToolStripDropDownButton i = this.markingDropDown;
+                if (i != null)
+                {
+                    i.DropDownOpening -= e;
+                }
+                this.markingDropDown = value;
+                i = this.markingDropDown;
+                if (i != null)
+                {
+                    i.DropDownOpening += e;
+                }
+            }
+        }
+        
+        internal virtual global::System.Windows.Forms.ToolStripSeparator ToolStripLabel2
+        {
+            get
+            {
+                global::System.Windows.Forms.ToolStripSeparator e = this.toolStripSeparator2;
+                return e;
+            }
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                this.toolStripSeparator2 = value;
+            }
+        }
+        
+        internal virtual global::System.Windows.Forms.ToolStripButton tMove
+        {
+            get
+            {
+                global::System.Windows.Forms.ToolStripButton e = this.moveButton;
+                return e;
+            }
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                // Same detach, swap and attach order, bound to HandleMoveClick.
+                global::System.EventHandler e = new global::System.EventHandler(this.HandleMoveClick);
+                global::System.Windows.Forms.ToolStripButton i = this.moveButton;
+                if (i != null)
+                {
+                    i.Click -= e;
+                }
+                this.moveButton = value;
+                i = this.moveButton;
+                if (i != null)
+                {
+                    i.Click += e;
+                }
+            }
+        }
+        
+        internal virtual global::System.Windows.Forms.ToolStripButton tCopyFiles
+        {
+            get
+            {
+                global::System.Windows.Forms.ToolStripButton e = this.copyFilesButton;
+                return e;
+            }
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                // Same detach, swap and attach order, bound to HandleCopyFilesClick.
+                global::System.EventHandler e = new global::System.EventHandler(this.HandleCopyFilesClick);
+                global::System.Windows.Forms.ToolStripButton i = this.copyFilesButton;
+                if (i != null)
+                {
+                    i.Click -= e;
+                }
+                this.copyFilesButton = value;
+                i = this.copyFilesButton;
+                if (i != null)
+                {
+                    i.Click += e;
+                }
+            }
+        }
+        
+        internal virtual global::System.Windows.Forms.ToolStripButton tRename
+        {
+            get
+            {
+                global::System.Windows.Forms.ToolStripButton e = this.renameButton;
+                return e;
+            }
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                // Same detach, swap and attach order, bound to HandleRenameClick.
+                global::System.EventHandler e = new global::System.EventHandler(this.HandleRenameClick);
+                global::System.Windows.Forms.ToolStripButton i = this.renameButton;
+                if (i != null)
+                {
+                    i.Click -= e;
+                }
+                this.renameButton = value;
+                i = this.renameButton;
+                if (i != null)
+                {
+                    i.Click += e;
+                }
+            }
+        }
+        
+        internal virtual global::System.Windows.Forms.StatusStrip StatusStrip1
+        {
+            get
+            {
+                global::System.Windows.Forms.StatusStrip e = this.statusStrip;
+                return e;
+            }
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                this.statusStrip = value;
+            }
+        }
+        
+        internal virtual global::System.Windows.Forms.ToolStripStatusLabel lbl_tsStatus1
+        {
+            get
+            {
+                global::System.Windows.Forms.ToolStripStatusLabel e = this.statusLabel1;
+                return e;
+            }
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                // Status labels carry no handlers, so replacing one only changes which label later
+                // status text is written to.
+                this.statusLabel1 = value;
+            }
+        }
+    }
+}
