@@ -14,7 +14,7 @@ namespace AppHost
 	[HideModuleName]
 	[GeneratedCode("MyTemplate", "11.0.0.0")]
 	[StandardModule]
-	internal static class MyServices
+	internal static partial class MyServices
 	{
 		private static readonly InstanceHolder<ComputerDevices.AppComputer> computerHolder;
 		private static readonly InstanceHolder<WinFormsLauncher.AppStartup> applicationHolder;

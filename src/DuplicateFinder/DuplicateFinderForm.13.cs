@@ -7,7 +7,7 @@ namespace DuplicateFinder {
 	public partial class DuplicateFinderForm : BaseFormsKit.BaseForm
 	{
 
-		private void EditLanguage_Click(object sender, EventArgs e)
+		private void m_EditLanguage_Click(object sender, EventArgs e)
 		{
 			AppHost.MyServices.Forms.frmEditLanguage.ShowDialog();
 			// This runs only after the modal dialog has returned.

@@ -14,9 +14,9 @@ namespace DuplicateFinder
         /// </summary>
         internal virtual ToolStripStatusLabel lbl_tsStatus2
         {
-            get { return tsStatusLabel2; }
+            get { return statusLabel2; }
             [MethodImpl(MethodImplOptions.Synchronized)]
-            set { tsStatusLabel2 = value; }
+            set { statusLabel2 = value; }
         }
 
         internal virtual GroupBox GroupBox1

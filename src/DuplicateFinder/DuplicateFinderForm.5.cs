@@ -11,7 +11,7 @@ namespace DuplicateFinder
         /// properties like this one only store the control and attach no handler, so anything they
         /// need must be wired elsewhere.
         /// </summary>
-        internal virtual ContextMenuStrip DeleteMenu { get => deleteMenu; [MethodImpl(MethodImplOptions.Synchronized)] set { deleteMenu = value; } }
+        internal virtual ContextMenuStrip DeleteMenu { get => deleteContextMenu; [MethodImpl(MethodImplOptions.Synchronized)] set { deleteContextMenu = value; } }
         internal virtual ToolStripMenuItem mSendToRecycleBin { get => sendToRecycleBinMenu; [MethodImpl(MethodImplOptions.Synchronized)] set { sendToRecycleBinMenu = value; } }
         internal virtual ToolStripSeparator ToolStripMenuItem1 { get => deleteSeparator; [MethodImpl(MethodImplOptions.Synchronized)] set { deleteSeparator = value; } }
         internal virtual ToolStripMenuItem mDeletePermanently { get => deletePermanentlyMenu; [MethodImpl(MethodImplOptions.Synchronized)] set { deletePermanentlyMenu = value; } }
@@ -216,7 +216,7 @@ namespace DuplicateFinder
             }
         }
 
-        internal virtual ToolStripSeparator ToolbarSeparator2 { get => toolbarSeparator2; [MethodImpl(MethodImplOptions.Synchronized)] set { toolbarSeparator2 = value; } }
+        internal virtual ToolStripSeparator ToolbarSeparator2 { get => toolbarSeparator; [MethodImpl(MethodImplOptions.Synchronized)] set { toolbarSeparator = value; } }
         internal virtual ContextMenuStrip MarkFolder { get => markFolderMenu; [MethodImpl(MethodImplOptions.Synchronized)] set { markFolderMenu = value; } }
         /// <summary>
         /// Items of the MarkFolder context menu each carry their own handler, attached and detached

@@ -25,7 +25,7 @@ namespace DuplicateFinder
             }
         }
 
-        private void StartScan()
+        private void vScans_ScanCompleted()
         {
             ScanWorker.RunWorkerAsync();
         }

@@ -1,0 +1,6 @@
+namespace AboutForms
+{
+	public class AboutWindow : BaseFormsKit.BaseForm
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace ActivationForms
+{
+	public class ActivationWindow : BaseFormsKit.BaseForm
+	{
+	}
+}

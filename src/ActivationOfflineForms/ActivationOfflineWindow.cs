@@ -1,0 +1,6 @@
+namespace ActivationOfflineForms
+{
+	public class ActivationOfflineWindow : BaseFormsKit.BaseForm
+	{
+	}
+}

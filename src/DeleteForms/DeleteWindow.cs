@@ -1,0 +1,6 @@
+namespace DeleteForms
+{
+	public class DeleteWindow : BaseFormsKit.BaseForm
+	{
+	}
+}

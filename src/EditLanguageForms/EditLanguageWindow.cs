@@ -1,0 +1,6 @@
+namespace EditLanguageForms
+{
+	public class EditLanguageWindow : BaseFormsKit.BaseForm
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace ExportForms
+{
+	public class ExportWindow : BaseFormsKit.BaseForm
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace FeaturesForms
+{
+	public class FeaturesWindow : BaseFormsKit.BaseForm
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace FoldersForms
+{
+	public class FoldersWindow : BaseFormsKit.BaseForm
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace MarkPatternForms
+{
+	public class MarkPatternWindow : BaseFormsKit.BaseForm
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace MarkingForms
+{
+	public class MarkingWindow : BaseFormsKit.BaseForm
+	{
+	}
+}

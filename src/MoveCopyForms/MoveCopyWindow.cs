@@ -1,0 +1,6 @@
+namespace MoveCopyForms
+{
+	public class MoveCopyWindow : BaseFormsKit.BaseForm
+	{
+	}
+}

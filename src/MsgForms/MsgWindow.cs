@@ -1,0 +1,6 @@
+namespace MsgForms
+{
+	public class MsgWindow : BaseFormsKit.BaseForm
+	{
+	}
+}

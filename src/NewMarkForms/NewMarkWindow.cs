@@ -1,0 +1,6 @@
+namespace NewMarkForms
+{
+	public class NewMarkWindow : BaseFormsKit.BaseForm
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace RenameForms
+{
+	public class RenameWindow : BaseFormsKit.BaseForm
+	{
+	}
+}

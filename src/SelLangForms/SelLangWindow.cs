@@ -1,0 +1,6 @@
+namespace SelLangForms
+{
+	public class SelLangWindow : BaseFormsKit.BaseForm
+	{
+	}
+}

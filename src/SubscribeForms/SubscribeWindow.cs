@@ -1,0 +1,6 @@
+namespace SubscribeForms
+{
+	public class SubscribeWindow : BaseFormsKit.BaseForm
+	{
+	}
+}

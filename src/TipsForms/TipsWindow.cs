@@ -1,0 +1,6 @@
+namespace TipsForms
+{
+	public class TipsWindow : BaseFormsKit.BaseForm
+	{
+	}
+}

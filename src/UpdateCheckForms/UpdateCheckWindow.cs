@@ -1,0 +1,6 @@
+namespace UpdateCheckForms
+{
+	public class UpdateCheckWindow : BaseFormsKit.BaseForm
+	{
+	}
+}

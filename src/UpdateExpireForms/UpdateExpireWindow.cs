@@ -1,0 +1,6 @@
+namespace UpdateExpireForms
+{
+	public class UpdateExpireWindow : BaseFormsKit.BaseForm
+	{
+	}
+}

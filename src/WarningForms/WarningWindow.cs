@@ -1,0 +1,6 @@
+namespace WarningForms
+{
+	public class WarningWindow : BaseFormsKit.BaseForm
+	{
+	}
+}
