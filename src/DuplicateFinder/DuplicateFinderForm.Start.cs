@@ -141,7 +141,7 @@ namespace DuplicateFinder
 		/// <summary>Loads the named language file, shipped in the Languages folder beside the program, into AppHelpers.Language.</summary>
 		private void EvgvGkXsg2(string language)
 		{
-			AppHelpers.Language.Load(Path.Combine(Application.StartupPath, "Languages", language + ".xml"), false);
+			AppHelpers.Language.Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Languages", language + ".xml"), false);
 		}
 
 		/// <summary>Shows the activation state: the activate and buy items and the activate label only while unlicensed.</summary>

@@ -13,5 +13,7 @@ namespace z58rDSJG0IaJXrd8kA
 		public long FileSize { get; set; }
 		public DateTime DateTime { get; set; }
 		public string SortItem { get; set; }
+		/// <summary>The folder's mark in the result grid (folders have no row state).</summary>
+		public bool Marked { get; set; }
 	}
 }
