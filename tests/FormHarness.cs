@@ -22,9 +22,11 @@ namespace DuplicateFinder.Tests
 		internal readonly List<string> Dialogs = new List<string>();
 		internal Func<Form, bool> Answer;
 		private readonly Timer closer = new Timer { Interval = 50 };
+		private readonly bool ownsFiles;
 
 		internal FormHarness(TestFiles files = null, Action<string> beforeStart = null)
 		{
+			ownsFiles = files == null;
 			Files = files ?? new TestFiles();
 			string settings = Path.Combine(Files.Root, "config", "DuplicateFinder");
 			Directory.CreateDirectory(settings);
@@ -109,7 +111,10 @@ namespace DuplicateFinder.Tests
 			closer.Stop();
 			Form.m_action.HideDropDown(); // Load leaves it open; once the form is gone, Mono fails painting it and exits the next form.
 			MyServices.Forms.frmMain = null;
-			Files.Dispose();
+			if (ownsFiles)
+			{
+				Files.Dispose();
+			}
 		}
 	}
 }

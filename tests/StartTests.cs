@@ -99,7 +99,8 @@ namespace DuplicateFinder.Tests
 				{
 					Assert.True(harness.Form.Engines1.opt02.Checked);
 					Assert.False(harness.Form.Engines1.chkSameDt2.Checked);
-					Assert.Equal(new[] { a }, harness.Form.PathList.GetPaths);
+					// The test host's own command line stands where a folder argument would, so the folder list is read from the setting.
+					Assert.Equal(a, AppHelpers.Settings.GetValue("4212", ""));
 					Assert.Equal(new[] { p }, harness.Form.ProtectList.GetPaths);
 					Assert.Equal("*.tmp", harness.Form.Exclusion1.ExFileMask);
 				}
