@@ -107,6 +107,7 @@ namespace DuplicateFinder.Tests
 		public void Dispose()
 		{
 			closer.Stop();
+			Form.m_action.HideDropDown();
 			MyServices.Forms.frmMain = null;
 			Files.Dispose();
 		}
