@@ -178,6 +178,25 @@ namespace DuplicateFinder
 
         private void ResetState()
         {
+            AppHelpers.Results.Clear();
+            AppHelpers.DuplicateFolders.Clear();
+            AppHelpers.ResultTable.Rows.Clear();
+            CtlGridView1.DataGridView1.DataSource = null;
+            CtlGridView1.UpdateView();
+            lst_preview.Clear();
+            ImageList1.Images.Clear();
+            DuplicateCount = 0;
+            DuplicateBytes = 0L;
+            statusText = "";
+            summaryText = "";
+            lblStatus.Text = "";
+            lblStats.Text = "";
+            lblTime.Text = "";
+            lblCal.Text = "";
+            pbar.Value = 0;
+            lbl_tsStatus1.Text = ResourceStrings.GetString(4452);
+            lbl_tsStatus2.Text = "";
+            TabControl1.SelectTab(tLocation);
         }
     }
 }
