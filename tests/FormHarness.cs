@@ -107,6 +107,8 @@ namespace DuplicateFinder.Tests
 		public void Dispose()
 		{
 			closer.Stop();
+			// Load leaves the action menu open; left open, Mono paints it after the window is gone, fails, and ends the next test's window.
+			Form.m_action.HideDropDown();
 			MyServices.Forms.frmMain = null;
 			Files.Dispose();
 		}
