@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Configuration;
 using System.IO;
 using System.Net;
-using System.Runtime.InteropServices;
 using System.Windows.Forms;
 
 namespace DuplicateFinder
@@ -71,12 +70,7 @@ namespace DuplicateFinder
 		/// <summary>Opens the maker's page whose address App.config holds under the key, through the shell.</summary>
 		private void OpenWebPage(string key)
 		{
-			ShellExecuteInfo info = new ShellExecuteInfo();
-			info.Size = Marshal.SizeOf(info);
-			info.Verb = "open";
-			info.File = ConfigurationManager.AppSettings[key];
-			info.Show = 1;
-			ShellExecuteEx(info);
+			ShellOpen("open", ConfigurationManager.AppSettings[key]);
 		}
 
 		/// <summary>Reads the latest version from the address passed as the argument.</summary>

@@ -4,7 +4,6 @@ using System.Data;
 using System.Drawing;
 using System.IO;
 using System.Linq;
-using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using System.Xml.Linq;
 using Microsoft.VisualBasic.CompilerServices;
@@ -120,12 +119,7 @@ namespace DuplicateFinder
 			if (e.RowIndex >= 0 && e.ColumnIndex == 2)
 			{
 				string path = Conversions.ToString(dgvErrors.Rows[e.RowIndex].Cells[2].Value);
-				ShellExecuteInfo info = new ShellExecuteInfo();
-				info.Size = Marshal.SizeOf(info);
-				info.Verb = "open";
-				info.File = Directory.Exists(path) ? path : Path.GetDirectoryName(path);
-				info.Show = 1;
-				ShellExecuteEx(info);
+				ShellOpen("open", Directory.Exists(path) ? path : Path.GetDirectoryName(path));
 			}
 		}
 
