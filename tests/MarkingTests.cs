@@ -97,7 +97,7 @@ namespace DuplicateFinder.Tests
 					Assert.Equal(rule.marked, Marked(rows));
 					Assert.Equal(State.Protected, rows["e"].RowState);
 				}
-				Assert.Equal("Marked: 4 files", form.lbl_tsStatus1.Text);
+				Assert.Equal("Marked files: 4", form.lbl_tsStatus1.Text);
 				Assert.Equal("Size of the marked files: " + AppHelpers.FormatSize(400), form.lbl_tsStatus2.Text);
 			}
 		}
@@ -234,7 +234,7 @@ namespace DuplicateFinder.Tests
 
 				harness.Form.ctxFolderMarkDuplicates.PerformClick();
 				Assert.Equal("011110", marked());
-				Assert.Equal("Marked: 4 folders", harness.Form.lbl_tsStatus1.Text);
+				Assert.Equal("Marked folders: 4", harness.Form.lbl_tsStatus1.Text);
 				harness.Form.ctxFolderInvert.PerformClick();
 				Assert.Equal("100001", marked());
 				harness.Form.ctxFolderNone.PerformClick();

@@ -37,13 +37,13 @@ namespace DuplicateFinder
 			if (rows is SortableList<FileEntry>)
 			{
 				List<FileEntry> marked = AppHelpers.Results.Where((FileEntry entry) => entry.RowState == FileEntry.FileRowState.Checked).ToList();
-				lbl_tsStatus1.Text = "Marked: " + Conversions.ToString(marked.Count) + " files";
+				lbl_tsStatus1.Text = "Marked files: " + Conversions.ToString(marked.Count);
 				lbl_tsStatus2.Text = "Size of the marked files: " + AppHelpers.FormatSize(marked.Sum((FileEntry entry) => entry.FileSize));
 			}
 			else if (rows is SortableList<FolderItem>)
 			{
 				List<FolderItem> marked = AppHelpers.DuplicateFolders.Where((FolderItem folder) => folder.Marked).ToList();
-				lbl_tsStatus1.Text = "Marked: " + Conversions.ToString(marked.Count) + " folders";
+				lbl_tsStatus1.Text = "Marked folders: " + Conversions.ToString(marked.Count);
 				lbl_tsStatus2.Text = "Size of the marked folders: " + AppHelpers.FormatSize(marked.Sum((FolderItem folder) => folder.FileSize));
 			}
 		}
