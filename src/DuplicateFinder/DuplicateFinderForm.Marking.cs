@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
@@ -28,6 +27,11 @@ namespace DuplicateFinder
 		private void RefreshTimer_Tick(object sender, EventArgs e)
 		{
 			ShowMarkedCount();
+			// Load takes the errors tab away; it comes back once an error is logged.
+			if (AppHelpers.grISTggfFr.Rows.Count > 0 && !TabControl2.TabPages.Contains(sessionTab))
+			{
+				TabControl2.TabPages.Add(sessionTab);
+			}
 		}
 
 		/// <summary>Shows in the status bar how many of the shown files (or folders) are marked and their size.</summary>
@@ -340,12 +344,7 @@ namespace DuplicateFinder
 			{
 				return;
 			}
-			ShellExecuteInfo info = new ShellExecuteInfo();
-			info.Size = Marshal.SizeOf(info);
-			info.Verb = "open";
-			info.File = folder.FullPath;
-			info.Show = 1;
-			ShellExecuteEx(info);
+			ShellOpen("open", folder.FullPath);
 		}
 	}
 }
