@@ -352,6 +352,18 @@ namespace DuplicateFinder
 		}
 
 		/// <summary>Deletes the marked files, to the recycle bin or for good, after the user agrees.</summary>
+		/// <summary>Asks in DeleteWindow; the chosen way to delete, or null when the user cancels.</summary>
+		private RecycleOption? ConfirmDelete(string title, string message)
+		{
+			DeleteForms.DeleteWindow window = AppHost.MyServices.Forms.frmDelete;
+			window.Text = title;
+			window.lblMsg.Text = message;
+			bool confirmed = window.ShowDialog(this) == DialogResult.OK;
+			RecycleOption recycle = window.optRecycleBin.Checked ? RecycleOption.SendToRecycleBin : RecycleOption.DeletePermanently;
+			window.Close();
+			return confirmed ? recycle : (RecycleOption?)null;
+		}
+
 		private void DeleteFiles_Click(object sender, EventArgs e)
 		{
 			SortableList<FileEntry> rows = ResultRows();
@@ -365,13 +377,8 @@ namespace DuplicateFinder
 				AppHelpers.ShowMessage("No file is marked.");
 				return;
 			}
-			DeleteForms.DeleteWindow window = AppHost.MyServices.Forms.frmDelete;
-			window.Text = Conversions.ToString(mDelete.Tag);
-			window.lblMsg.Text = "Marked files to delete: " + Conversions.ToString(marked.Count) + " (" + AppHelpers.FormatSize(marked.Sum(row => row.FileSize)) + ").";
-			bool confirmed = window.ShowDialog(this) == DialogResult.OK;
-			RecycleOption recycle = window.optRecycleBin.Checked ? RecycleOption.SendToRecycleBin : RecycleOption.DeletePermanently;
-			window.Close();
-			if (!confirmed)
+			RecycleOption? recycle = ConfirmDelete(Conversions.ToString(mDelete.Tag), "Marked files to delete: " + Conversions.ToString(marked.Count) + " (" + AppHelpers.FormatSize(marked.Sum(row => row.FileSize)) + ").");
+			if (recycle == null)
 			{
 				return;
 			}
@@ -380,7 +387,7 @@ namespace DuplicateFinder
 			{
 				try
 				{
-					FileSystem.DeleteFile(row.FullPath, UIOption.OnlyErrorDialogs, recycle);
+					FileSystem.DeleteFile(row.FullPath, UIOption.OnlyErrorDialogs, recycle.Value);
 					row.RowState = FileEntry.FileRowState.Deleted;
 				}
 				catch (Exception ex)
@@ -463,13 +470,8 @@ namespace DuplicateFinder
 				AppHelpers.ShowMessage("No folder is marked.");
 				return;
 			}
-			DeleteForms.DeleteWindow window = AppHost.MyServices.Forms.frmDelete;
-			window.Text = "Delete folders";
-			window.lblMsg.Text = "Marked folders to delete, with all they hold: " + Conversions.ToString(marked.Count) + " (" + AppHelpers.FormatSize(marked.Sum(row => row.FileSize)) + ").";
-			bool confirmed = window.ShowDialog(this) == DialogResult.OK;
-			RecycleOption recycle = window.optRecycleBin.Checked ? RecycleOption.SendToRecycleBin : RecycleOption.DeletePermanently;
-			window.Close();
-			if (!confirmed)
+			RecycleOption? recycle = ConfirmDelete("Delete folders", "Marked folders to delete, with all they hold: " + Conversions.ToString(marked.Count) + " (" + AppHelpers.FormatSize(marked.Sum(row => row.FileSize)) + ").");
+			if (recycle == null)
 			{
 				return;
 			}
@@ -478,7 +480,7 @@ namespace DuplicateFinder
 			{
 				try
 				{
-					FileSystem.DeleteDirectory(row.FullPath, UIOption.OnlyErrorDialogs, recycle);
+					FileSystem.DeleteDirectory(row.FullPath, UIOption.OnlyErrorDialogs, recycle.Value);
 					rows.Remove(row);
 					DuplicateCount = checked(DuplicateCount - 1);
 					DuplicateBytes = checked(DuplicateBytes - row.FileSize);
