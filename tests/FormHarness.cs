@@ -107,6 +107,7 @@ namespace DuplicateFinder.Tests
 		public void Dispose()
 		{
 			closer.Stop();
+			Form.m_action.HideDropDown(); // Load leaves it open; once the form is gone, Mono fails painting it and exits the next form.
 			MyServices.Forms.frmMain = null;
 			Files.Dispose();
 		}

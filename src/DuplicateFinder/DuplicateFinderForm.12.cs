@@ -68,7 +68,7 @@ namespace DuplicateFinder
 
                     var grpres = (from an in value
                                   orderby an.SortItem
-                                  group an by an.SortItem into grp
+                                  group an by an.Hash into grp
                                   select grp).Where(grp => grp.Count() > 1);
 
                     foreach ( var i in grpres )

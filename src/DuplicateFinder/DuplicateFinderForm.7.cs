@@ -229,6 +229,21 @@ namespace DuplicateFinder
                 DuplicateCount = AppHelpers.Results.Count;
                 summaryText = string.Format(ResourceStrings.GetString(4868), vScans.Files.Count, DuplicateCount);
             }
+            // Each hash group (the empty files first) gets its number, and the files in protected
+            // folders are protected, as in the other engines.
+            int groupNumber = 0;
+            foreach (var group in AppHelpers.Results.GroupBy((FileEntry s) => new { s.FileLength, s.Hash }))
+            {
+                groupNumber++;
+                foreach (FileEntry entry in group)
+                {
+                    entry.Grp = groupNumber;
+                    if (ProtectList.GetPaths.Any((string path) => LikeOperator.LikeString(entry.Path.ToLower(), path.ToLower() + ResourceStrings.GetString(168), Microsoft.VisualBasic.CompareMethod.Binary)))
+                    {
+                        entry.RowState = FileEntry.FileRowState.Protected;
+                    }
+                }
+            }
             DuplicateBytes = AppHelpers.Results.Sum((FileEntry s) => s.FileLength);
         }
     }

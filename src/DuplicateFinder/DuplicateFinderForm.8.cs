@@ -129,7 +129,7 @@ namespace DuplicateFinder
             }
             var duplicateGroups = from entry in vScans.Files
                                   orderby entry.Path
-                                  group entry by entry.Path into pathGroup
+                                  group entry by entry.Hash into pathGroup
                                   where pathGroup.Count() > 1
                                   select pathGroup;
             processed = 0;
@@ -147,7 +147,7 @@ namespace DuplicateFinder
                         {
                             if (LikeOperator.LikeString(entry.Path.ToLower(), protectedPath.ToLower() + ResourceStrings.GetString(168), CompareMethod.Binary))
                             {
-                                entry.RowState = FileEntry.FileRowState.Checked;
+                                entry.RowState = FileEntry.FileRowState.Protected;
                                 break;
                             }
                         }
