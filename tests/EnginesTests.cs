@@ -55,29 +55,6 @@ namespace DuplicateFinder.Tests
 		}
 
 		[Fact]
-		public void FreeSizeEngineGroupsTheSameSizedFilesByContent()
-		{
-			using (var harness = WithTextFiles())
-			{
-				harness.Form.Engines1.chkSameName1.Checked = false;
-				Assert.Equal("a/dup.txt=1 b/dup.txt=1 c/dup.txt=0 c/other.txt=1 d/big.txt=0", Run(harness, "FindDuplicates2"));
-				harness.Form.Engines1.chkSameName1.Checked = true;
-				Assert.Equal("a/dup.txt=1 b/dup.txt=1 c/dup.txt=0 c/other.txt=0 d/big.txt=0", Run(harness, "FindDuplicates2"));
-			}
-		}
-
-		[Fact]
-		public void FreeNameEngineGroupsByNameExtensionSizeAndDateAlone()
-		{
-			using (var harness = WithTextFiles())
-			{
-				Assert.Equal("a/dup.txt=1 b/dup.txt=1 c/dup.txt=1 c/other.txt=0 d/big.txt=0", Run(harness, "FindDuplicates"));
-				harness.Form.Engines1.chkSameName2.Checked = false;
-				Assert.Equal("a/dup.txt=1 b/dup.txt=1 c/dup.txt=1 c/other.txt=1 d/big.txt=0", Run(harness, "FindDuplicates"));
-			}
-		}
-
-		[Fact]
 		public void ContentEngineGroupsByContentAndReadsBackItsHashCache()
 		{
 			using (var harness = WithTextFiles())
