@@ -114,28 +114,7 @@ namespace DuplicateFinder
 
         private string ComputeFileHash(string e)
         {
-            string tf;
-
-            try
-            {
-                using (var s = new FileStream(e, FileMode.Open, FileAccess.Read, FileShare.Read))
-                {
-                    byte[] key = new UnicodeEncoding().GetBytes(MessageStringsKit.ResourceStrings.GetString(4932));
-
-                    var hmac = new HMACSHA1(key, true);
-
-                    tf = BitConverter.ToString(hmac.ComputeHash(s));
-                }
-
-                tf = tf.Replace(MessageStringsKit.ResourceStrings.GetString(1084), "");
-            }
-            catch ( Exception ex )
-            {
-                AppHelpers.LogError(MessageStringsKit.ResourceStrings.GetString(4936), ex.Message, e);
-                tf = "";
-            }
-
-            return tf;
+            return AppHelpers.ComputeFileHash(e);
         }
 
         private void UpdateStatus2(ref string e)
