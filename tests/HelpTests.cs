@@ -104,20 +104,21 @@ namespace DuplicateFinder.Tests
 				FormHarness.WaitUntil(() => harness.Dialogs.Any(d => d.StartsWith("UpdateCheckWindow: ")));
 
 				var worker = (BackgroundWorker)typeof(DuplicateFinderForm).GetProperty("bwUpdate", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(harness.Form);
-				var free = new TcpListener(IPAddress.Loopback, 0);
-				free.Start();
-				string site = "http://localhost:" + ((IPEndPoint)free.LocalEndpoint).Port + "/";
-				free.Stop();
 				Version running = typeof(DuplicateFinderForm).Assembly.GetName().Version;
-				Assert.Contains("A newer version, " + new Version(running.Major, running.Minor + 1, 0, 0) + ", is available.", CheckUpdate(harness, worker, site, running.Major + "." + (running.Minor + 1)));
-				Assert.Contains("You have the latest version, " + running + ".", CheckUpdate(harness, worker, site, running.ToString(3)));
-				Assert.Contains("The update address could not be reached", CheckUpdate(harness, worker, site, null));
+				Assert.Contains("A newer version, " + new Version(running.Major, running.Minor + 1, 0, 0) + ", is available.", CheckUpdate(harness, worker, running.Major + "." + (running.Minor + 1)));
+				Assert.Contains("You have the latest version, " + running + ".", CheckUpdate(harness, worker, running.ToString(3)));
+				Assert.Contains("The update address could not be reached", CheckUpdate(harness, worker, null));
 			}
 		}
 
-		/// <summary>Runs the update worker on the site's version file, served with the given text (not served when null), and returns the window it showed.</summary>
-		private static string CheckUpdate(FormHarness harness, BackgroundWorker worker, string site, string version)
+		/// <summary>Runs the update worker on a site's version file, served with the given text (not served when null), and returns the window it showed.</summary>
+		private static string CheckUpdate(FormHarness harness, BackgroundWorker worker, string version)
 		{
+			// A port of its own each time, so that no kept-alive connection to an earlier site is reused.
+			var free = new TcpListener(IPAddress.Loopback, 0);
+			free.Start();
+			string site = "http://localhost:" + ((IPEndPoint)free.LocalEndpoint).Port + "/";
+			free.Stop();
 			var listener = new HttpListener();
 			if (version != null)
 			{
