@@ -31,9 +31,16 @@ namespace DuplicateFinder
 			return row == null ? null : row.DataBoundItem as FileEntry;
 		}
 
+		/// <summary>The marked rows; null, once the user is told, when none is marked.</summary>
 		private List<FileEntry> MarkedFiles(SortableList<FileEntry> rows)
 		{
-			return rows.Where(row => row.RowState == FileEntry.FileRowState.Checked).ToList();
+			List<FileEntry> marked = rows.Where(row => row.RowState == FileEntry.FileRowState.Checked).ToList();
+			if (marked.Count == 0)
+			{
+				AppHelpers.ShowMessage("No file is marked.");
+				return null;
+			}
+			return marked;
 		}
 
 		/// <summary>
@@ -177,9 +184,8 @@ namespace DuplicateFinder
 				return;
 			}
 			List<FileEntry> marked = MarkedFiles(rows);
-			if (marked.Count == 0)
+			if (marked == null)
 			{
-				AppHelpers.ShowMessage("No file is marked.");
 				return;
 			}
 			MoveCopyForms.MoveCopyWindow window = AppHost.MyServices.Forms.frmMoveCopy;
@@ -372,9 +378,8 @@ namespace DuplicateFinder
 				return;
 			}
 			List<FileEntry> marked = MarkedFiles(rows);
-			if (marked.Count == 0)
+			if (marked == null)
 			{
-				AppHelpers.ShowMessage("No file is marked.");
 				return;
 			}
 			RecycleOption? recycle = ConfirmDelete(Conversions.ToString(mDelete.Tag), "Marked files to delete: " + Conversions.ToString(marked.Count) + " (" + AppHelpers.FormatSize(marked.Sum(row => row.FileSize)) + ").");
