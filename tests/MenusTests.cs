@@ -57,7 +57,23 @@ namespace DuplicateFinder.Tests
 				FormHarness.Pump(300);
 				Assert.Contains(harness.Dialogs, d => d.Contains("is not a results file."));
 				Assert.Equal(saved, Rows());
+
+				string damaged = harness.Files.Write("damaged" + ResourceStrings.GetString(4668), File.ReadAllText(results).Replace(" Grp=\"1\"", ""));
+				harness.Answer = window => window.GetType().Name == "DialogForm" && OpenFile(window, damaged); // Mono's file dialog
+				harness.Dialogs.Clear();
+				harness.Form.m_LoadResult.PerformClick();
+				FormHarness.Pump(300);
+				Assert.Contains(harness.Dialogs, d => d.Contains(damaged + " is not a results file."));
+				Assert.Equal(saved, Rows());
+				Assert.Equal(4, harness.Form.CtlGridView1.DataGridView1.Rows.Count);
 			}
+		}
+
+		private static bool OpenFile(System.Windows.Forms.Form window, string path)
+		{
+			FormHarness.AllControls(window).OfType<System.Windows.Forms.ComboBox>().First(box => box.DropDownStyle == System.Windows.Forms.ComboBoxStyle.DropDown).Text = path;
+			FormHarness.AllControls(window).OfType<System.Windows.Forms.Button>().First(button => button.Text == "Open").PerformClick();
+			return true;
 		}
 
 		[Fact]
@@ -89,10 +105,13 @@ namespace DuplicateFinder.Tests
 				File.WriteAllText(settings, new XElement("options", new XElement("item", new XAttribute("key", ResourceStrings.GetString(1516)), "English"), new XElement("item", new XAttribute("key", ResourceStrings.GetString(3668)), ResourceStrings.GetString(3688))).ToString());
 			}))
 			{
+				var grid = harness.Form.CtlGridView1.DataGridView1;
 				Assert.True(harness.Form.mMedium.Checked);
-				float medium = harness.Form.CtlGridView1.DataGridView1.Font.Size;
+				float medium = grid.DefaultCellStyle.Font.Size;
+				int mediumRows = grid.RowTemplate.Height;
 				harness.Form.mLarge.PerformClick();
-				Assert.True(harness.Form.CtlGridView1.DataGridView1.Font.Size > medium);
+				Assert.True(grid.DefaultCellStyle.Font.Size > medium);
+				Assert.True(grid.RowTemplate.Height > mediumRows);
 				Assert.False(harness.Form.mMedium.Checked);
 				harness.Form.m_close.PerformClick();
 				Assert.Contains(XDocument.Load(settings).Root.Elements("item"), item => (string)item.Attribute("key") == ResourceStrings.GetString(3668) && item.Value == ResourceStrings.GetString(3696));

@@ -165,6 +165,12 @@ namespace DuplicateFinder
 		private void SetTextSize(ToolStripMenuItem item, float size, string choice)
 		{
 			CtlGridView1.DataGridView1.Font = new Font(CtlGridView1.DataGridView1.Font.FontFamily, size);
+			CtlGridView1.DataGridView1.DefaultCellStyle.Font = CtlGridView1.DataGridView1.Font;
+			CtlGridView1.DataGridView1.RowTemplate.Height = CtlGridView1.DataGridView1.Font.Height + 9;
+			foreach (DataGridViewRow row in CtlGridView1.DataGridView1.Rows)
+			{
+				row.Height = CtlGridView1.DataGridView1.RowTemplate.Height;
+			}
 			mSmall.Checked = item == mSmall;
 			mMedium.Checked = item == mMedium;
 			mLarge.Checked = item == mLarge;
@@ -212,9 +218,35 @@ namespace DuplicateFinder
 		private void TfN0sK9BDC(string path)
 		{
 			XDocument document;
+			AppHelpers.ScanMode mode = AppHelpers.ScanMode.CompareSearch;
+			int count = 0;
+			long bytes = 0L;
+			List<FileEntry> rows = null;
 			try
 			{
 				document = XDocument.Load(path);
+				mode = (AppHelpers.ScanMode)Enum.Parse(typeof(AppHelpers.ScanMode), (string)document.Root.Attribute("mode"));
+				count = (int)document.Root.Attribute("count");
+				bytes = (long)document.Root.Attribute("bytes");
+				rows = document.Root.Elements("file").Select(row => new FileEntry
+				{
+					Grp = (int)row.Attribute("Grp"),
+					RowState = (FileEntry.FileRowState)Enum.Parse(typeof(FileEntry.FileRowState), (string)row.Attribute("RowState")),
+					FileName = (string)row.Attribute("FileName"),
+					Ext = (string)row.Attribute("Ext"),
+					Path = (string)row.Attribute("Path"),
+					FullPath = (string)row.Attribute("FullPath"),
+					FileSize = (long)row.Attribute("FileSize"),
+					DateTime = (DateTime)row.Attribute("DateTime"),
+					Hash = (string)row.Attribute("Hash"),
+					SortItem = (string)row.Attribute("SortItem"),
+					Title = (string)row.Attribute("Title"),
+					Artist = (string)row.Attribute("Artist"),
+					Album = (string)row.Attribute("Album"),
+					Genre = (string)row.Attribute("Genre"),
+					Length = (string)row.Attribute("Length"),
+					Bitrate = (string)row.Attribute("Bitrate")
+				}).ToList();
 			}
 			catch (Exception ex)
 			{
@@ -228,28 +260,10 @@ namespace DuplicateFinder
 				return;
 			}
 			ResetState();
-			AppHelpers.CurrentMode = (AppHelpers.ScanMode)Enum.Parse(typeof(AppHelpers.ScanMode), (string)document.Root.Attribute("mode"));
-			DuplicateCount = (int)document.Root.Attribute("count");
-			DuplicateBytes = (long)document.Root.Attribute("bytes");
-			AppHelpers.Results.AddRange(document.Root.Elements("file").Select(row => new FileEntry
-			{
-				Grp = (int)row.Attribute("Grp"),
-				RowState = (FileEntry.FileRowState)Enum.Parse(typeof(FileEntry.FileRowState), (string)row.Attribute("RowState")),
-				FileName = (string)row.Attribute("FileName"),
-				Ext = (string)row.Attribute("Ext"),
-				Path = (string)row.Attribute("Path"),
-				FullPath = (string)row.Attribute("FullPath"),
-				FileSize = (long)row.Attribute("FileSize"),
-				DateTime = (DateTime)row.Attribute("DateTime"),
-				Hash = (string)row.Attribute("Hash"),
-				SortItem = (string)row.Attribute("SortItem"),
-				Title = (string)row.Attribute("Title"),
-				Artist = (string)row.Attribute("Artist"),
-				Album = (string)row.Attribute("Album"),
-				Genre = (string)row.Attribute("Genre"),
-				Length = (string)row.Attribute("Length"),
-				Bitrate = (string)row.Attribute("Bitrate")
-			}));
+			AppHelpers.CurrentMode = mode;
+			DuplicateCount = count;
+			DuplicateBytes = bytes;
+			AppHelpers.Results.AddRange(rows);
 			CtlGridView1.DataGridView1.DataSource = new SortableList<FileEntry>(AppHelpers.Results);
 			CtlGridView1.UpdateView();
 			lbl_tsStatus2.Text = string.Format(ResourceStrings.GetString(4836), DuplicateCount, AppHelpers.FormatSize(DuplicateBytes));
