@@ -69,9 +69,10 @@ namespace DuplicateFinder.Tests
 				FileEntry kept = Row(harness, "a/one.txt", 1), deleted = Row(harness, "b/one.txt", 1, State.Checked);
 				FileEntry other = Row(harness, "c/two.txt", 2), marked = Row(harness, "d/two.txt", 2, State.Checked);
 				FileEntry gone = Row(harness, "e/two.txt", 2, State.Checked), kept2 = Row(harness, "f/two.txt", 2, State.Protected);
-				Show(harness, kept, kept, deleted, other, marked, gone, kept2);
+				FileEntry both1 = Row(harness, "g/three.txt", 3, State.Checked), both2 = Row(harness, "h/three.txt", 3, State.Checked);
+				Show(harness, kept, kept, deleted, other, marked, gone, kept2, both1, both2);
 				File.Delete(gone.FullPath);
-				harness.Form.DuplicateCount = 4;
+				harness.Form.DuplicateCount = 5;
 				Answer<DeleteForms.DeleteWindow>(harness, window => window.optPermanently.Checked = true);
 				harness.Form.tDelete.PerformClick();
 				FormHarness.Pump(300);
@@ -80,7 +81,7 @@ namespace DuplicateFinder.Tests
 				Assert.False(File.Exists(marked.FullPath));
 				Assert.True(File.Exists(kept.FullPath) && File.Exists(other.FullPath) && File.Exists(kept2.FullPath));
 				Assert.Equal(State.Deleted, deleted.RowState);
-				// Group 1 is left with one file, so it leaves the list too.
+				// Group 1 is left with one file, so it leaves the list too; group 3 goes whole, and counted one duplicate.
 				Assert.Equal(new[] { other, gone, kept2 }, AppHelpers.Results);
 				Assert.Equal(2, harness.Form.DuplicateCount);
 				Assert.Contains(harness.Dialogs, d => d.Contains("not deleted") && d.Contains(gone.FullPath));
@@ -93,10 +94,14 @@ namespace DuplicateFinder.Tests
 			using (var harness = new FormHarness())
 			{
 				FileEntry first = Row(harness, "a/one.txt", 1), second = Row(harness, "b/one.txt", 1), third = Row(harness, "c/one.txt", 1);
-				Show(harness, second, first, second, third);
+				FileEntry fourth = Row(harness, "a/two.txt", 2), fifth = Row(harness, "b/two.txt", 2);
+				DataGridView grid = Show(harness, second, first, second, third, fourth, fifth);
+				grid.Rows[3].Selected = grid.Rows[4].Selected = true;
+				harness.Form.DuplicateCount = 3;
 				ClickAction(harness, harness.Form.mDeleteEntries);
 
 				Assert.Equal(new[] { first, third }, AppHelpers.Results);
+				Assert.Equal(1, harness.Form.DuplicateCount);
 				Assert.True(File.Exists(second.FullPath));
 			}
 		}
@@ -197,6 +202,9 @@ namespace DuplicateFinder.Tests
 				AppHelpers.DuplicateFolders.Clear();
 				AppHelpers.DuplicateFolders.Add(new FolderItem { Grp = 1, FullPath = kept, FolderName = "photos" });
 				AppHelpers.DuplicateFolders.Add(new FolderItem { Grp = 1, FullPath = marked, FolderName = "photos", Marked = true });
+				AppHelpers.DuplicateFolders.Add(new FolderItem { Grp = 2, FullPath = harness.Files.Folder("c/music"), FolderName = "music", Marked = true });
+				AppHelpers.DuplicateFolders.Add(new FolderItem { Grp = 2, FullPath = harness.Files.Folder("d/music"), FolderName = "music", Marked = true });
+				harness.Form.DuplicateCount = 2;
 				harness.Form.CtlGridView1.DataGridView1.DataSource = new SortableList<FolderItem>(AppHelpers.DuplicateFolders);
 				Answer<DeleteForms.DeleteWindow>(harness, window => { });
 				harness.Form.tDeleteFolders.Visible = true;
@@ -206,6 +214,7 @@ namespace DuplicateFinder.Tests
 				Assert.False(Directory.Exists(marked));
 				Assert.True(Directory.Exists(kept));
 				Assert.Equal(kept, AppHelpers.DuplicateFolders.Single().FullPath);
+				Assert.Equal(0, harness.Form.DuplicateCount);
 			}
 		}
 

@@ -13,10 +13,13 @@ namespace DuplicateFinder.Tests
 {
 	public class CoreTests
 	{
+		[System.Runtime.InteropServices.DllImport("libc")] private static extern int symlink(string target, string link);
+		[System.Runtime.InteropServices.DllImport("libc")] private static extern int unlink(string path);
+
 		private static List<string> Scan(ScanSession session, string location)
 		{
 			bool done = false;
-			session.Locations = new List<string> { location };
+			session.Locations.Add(location);
 			session.ScanCompleted += () => done = true;
 			session.Start();
 			for (int i = 0; i < 200 && !done; i++)
@@ -47,6 +50,14 @@ namespace DuplicateFinder.Tests
 				Assert.Equal(new[] { "three.txt", "two.log" }, Scan(new ScanSession { SizeRange1 = 2, SizeRange2 = 3 }, root));
 				Assert.Equal(new[] { "two.log" }, Scan(new ScanSession { DateOption = ScanSession.DateOptionKind.Range, DateRange1 = new DateTime(2021, 1, 1), DateRange2 = new DateTime(2021, 12, 31) }, root));
 				Assert.Empty(Scan(new ScanSession { CancelRequested = true }, root));
+				// A folder listed inside another is scanned once; *.* takes a file without an extension too.
+				Assert.Equal(new[] { "one.txt", "three.txt", "two.log" }, Scan(new ScanSession { Locations = { Path.Combine(root, "sub") } }, root));
+				// A link back up the tree is not followed.
+				symlink(root, Path.Combine(root, "sub", "loop"));
+				Assert.Equal(new[] { "one.txt", "three.txt", "two.log" }, Scan(new ScanSession(), root));
+				unlink(Path.Combine(root, "sub", "loop"));
+				files.Write("a/README", "5");
+				Assert.Contains("README", Scan(new ScanSession { FileMask = "*.*" }, root));
 			}
 		}
 
@@ -56,7 +67,8 @@ namespace DuplicateFinder.Tests
 			using (var files = new TestFiles())
 			{
 				files.Folder("r/x/y");
-				var tracker = new FolderTracker { Locations = new List<string> { Path.Combine(files.Root, "r") } };
+				symlink(Path.Combine(files.Root, "r"), Path.Combine(files.Root, "r", "x", "loop"));
+				var tracker = new FolderTracker { Locations = new List<string> { Path.Combine(files.Root, "r"), Path.Combine(files.Root, "r", "x") } };
 				bool done = false;
 				tracker.ScanCompleted += () => done = true;
 				tracker.Start();
@@ -66,6 +78,7 @@ namespace DuplicateFinder.Tests
 				}
 				Assert.Equal(new[] { "r", "x", "y" }, tracker.FolderList.Select(f => f.FolderName).OrderBy(n => n));
 				Assert.Equal(3, tracker.FolderCount);
+				unlink(Path.Combine(files.Root, "r", "x", "loop"));
 			}
 		}
 

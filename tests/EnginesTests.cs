@@ -35,7 +35,7 @@ namespace DuplicateFinder.Tests
 		}
 
 		/// <summary>Lists the files of a scan session (of the test's root), runs the engine on them and gives each file's group: "a/dup.txt=1 ...".</summary>
-		private static string Run(FormHarness harness, string engine)
+		private static string Run(FormHarness harness, string engine, Action<ScanSession> beforeEngine = null)
 		{
 			var session = new ScanSession { Locations = new List<string> { harness.Files.Root } };
 			session.FileMask = "*.txt;*.mp3";
@@ -43,6 +43,7 @@ namespace DuplicateFinder.Tests
 			session.ScanCompleted += () => done = true;
 			session.Start();
 			FormHarness.WaitUntil(() => done);
+			beforeEngine?.Invoke(session);
 			typeof(DuplicateFinderForm).GetProperty("vScans", Private).SetValue(harness.Form, session);
 			AppHelpers.Results.Clear();
 			typeof(DuplicateFinderForm).GetMethod(engine, Private).Invoke(harness.Form, null);
@@ -88,6 +89,29 @@ namespace DuplicateFinder.Tests
 				Assert.Equal("a/dup.txt=2 b/dup.txt=2 c/dup.txt=0 c/other.txt=2 d/big.txt=0 e/empty.txt=1 e/nothing.txt=1", Run(harness, "FindDuplicatesByHash"));
 				Assert.Equal(new[] { "empty", "nothing" }, AppHelpers.Results.Take(2).Select(f => f.FileName).OrderBy(n => n));
 				Assert.Equal(5, AppHelpers.Results.Count);
+			}
+		}
+
+		[Fact]
+		public void EnginesLeaveOutTheFilesTheyCannotRead()
+		{
+			using (var harness = new FormHarness())
+			{
+				harness.Form.Engines1.chkCache3.Checked = true;
+				foreach (string engine in new[] { "FindDuplicates2", "FindDuplicates3", "FindDuplicatesByHash", "ProcessScannedFiles" })
+				{
+					harness.Files.Write("a/dup.txt", "hello world", Written);
+					harness.Files.Write("b/dup.txt", "hello worle", Written);
+					Assert.Equal("a/dup.txt=0 b/dup.txt=0", Run(harness, engine, session => session.Files.ForEach(f => File.Delete(f.FullPath))));
+				}
+				// Back with the same size and date, they are read again, not taken from the cache of the failed read.
+				harness.Files.Write("a/dup.txt", "hello world", Written);
+				harness.Files.Write("b/dup.txt", "hello world", Written);
+				Assert.Equal("a/dup.txt=1 b/dup.txt=1", Run(harness, "FindDuplicates3"));
+				// Text files are no audio: the music engine leaves them out, and no copy of them behind.
+				int copies = Directory.GetFiles(Path.GetTempPath(), "*164.txt").Length;
+				Assert.Equal("a/dup.txt=0 b/dup.txt=0", Run(harness, "ProcessScannedFiles"));
+				Assert.Equal(copies, Directory.GetFiles(Path.GetTempPath(), "*164.txt").Length);
 			}
 		}
 
@@ -185,24 +209,33 @@ namespace DuplicateFinder.Tests
 				harness.Form.Engines1.chkFolderName.Checked = false;
 				ScanFolders(harness, "r/d");
 				Assert.Contains(AppHelpers.Language.GetValue("134", ""), harness.Dialogs.Last());
+
+				// Cancelled before they are measured, folders are no group.
+				var cancelled = new FolderTracker { FolderList = { new FolderItem { FullPath = Path.Combine(harness.Files.Root, "r", "a"), FolderName = "a" }, new FolderItem { FullPath = Path.Combine(harness.Files.Root, "r", "b"), FolderName = "b" } } };
+				typeof(DuplicateFinderForm).GetProperty("vFTracker", Private).SetValue(harness.Form, cancelled);
+				typeof(DuplicateFinderForm).GetField("cancelRequested2", Private).SetValue(harness.Form, true);
+				AppHelpers.DuplicateFolders.Clear();
+				typeof(DuplicateFinderForm).GetMethod("OnFolderScanDoWork", Private).Invoke(harness.Form, new object[] { null, null });
+				Assert.Empty(AppHelpers.DuplicateFolders);
 			}
 		}
 
 		/// <summary>
 		/// Passes once PathSelector keeps the folders it is given. The protect list's pattern ends
-		/// with the hidden text 168, so the folder that "keep" protects is "keep168".
+		/// with the hidden text 168, so the folder that "keep [1]#" protects is "keep [1]#168";
+		/// its [, ] and # stand for themselves.
 		/// </summary>
 		[Fact]
 		public void EveryEngineProtectsTheFilesOfTheProtectedFolders()
 		{
 			using (var harness = new FormHarness())
 			{
-				Song(harness, "keep168/a.mp3", 0x11, "Yesterday", "The Beatles", "Help!");
+				Song(harness, "keep [1]#168/a.mp3", 0x11, "Yesterday", "The Beatles", "Help!");
 				Song(harness, "other/a.mp3", 0x11, "Yesterday", "The Beatles", "Help!");
-				harness.Form.ProtectList.Paths = Path.Combine(harness.Files.Root, "keep");
+				harness.Form.ProtectList.Paths = Path.Combine(harness.Files.Root, "keep [1]#");
 				foreach (string engine in new[] { "FindDuplicates2", "FindDuplicates", "FindDuplicates3", "FindDuplicatesByHash", "ProcessTracks", "ProcessScannedFiles" })
 				{
-					Assert.Equal("keep168/a.mp3=1 other/a.mp3=1", Run(harness, engine));
+					Assert.Equal("keep [1]#168/a.mp3=1 other/a.mp3=1", Run(harness, engine));
 					var session = (ScanSession)typeof(DuplicateFinderForm).GetProperty("vScans", Private).GetValue(harness.Form);
 					Assert.Equal("Protected Unchecked", string.Join(" ", session.Files.OrderBy(f => f.FullPath, StringComparer.Ordinal).Select(f => f.RowState)));
 				}

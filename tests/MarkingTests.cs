@@ -142,6 +142,9 @@ namespace DuplicateFinder.Tests
 			using (var harness = new FormHarness())
 			{
 				var rows = ShowResults(harness);
+				// g's folder, one2, only begins like b's parent folder, one.
+				rows["g"] = Row(3, Path.Combine(harness.Files.Root, "one2"), "g", ".dat", 50, 2021, "", "");
+				AppHelpers.Results.Add(rows["g"]);
 				DuplicateFinderForm form = harness.Form;
 				DataGridView grid = form.CtlGridView1.DataGridView1;
 				Select(grid, rows["b"]);

@@ -48,9 +48,13 @@ namespace DuplicateFinder.Tests
 				Assert.Null(harness.Form.CtlGridView1.DataGridView1.DataSource);
 				Assert.Same(harness.Form.tLocation, harness.Form.TabControl1.SelectedTab);
 
+				harness.Form.tMarking.DropDown = harness.Form.MarkFolder; // as a folder scan leaves it
+				harness.Form.tDelete.Visible = false;
 				Call(harness.Form, "TfN0sK9BDC", results);
 				Assert.Equal(saved, Rows());
 				Assert.Equal(4, ((System.Collections.IList)harness.Form.CtlGridView1.DataGridView1.DataSource).Count);
+				Assert.Same(harness.Form.MarkMenu, harness.Form.tMarking.DropDown);
+				Assert.True(harness.Form.tDelete.Available);
 
 				string other = harness.Files.Write("other" + ResourceStrings.GetString(4668), "not results");
 				Call(harness.Form, "TfN0sK9BDC", other);
@@ -113,6 +117,10 @@ namespace DuplicateFinder.Tests
 				Assert.True(grid.DefaultCellStyle.Font.Size > medium);
 				Assert.True(grid.RowTemplate.Height > mediumRows);
 				Assert.False(harness.Form.mMedium.Checked);
+				// Always on top is ticked at start, and the window is so; a click takes both off.
+				Assert.True(harness.Form.TopMost);
+				harness.Form.m_AlwaysOnTop.PerformClick();
+				Assert.False(harness.Form.TopMost || harness.Form.m_AlwaysOnTop.Checked);
 				harness.Form.m_close.PerformClick();
 				Assert.Contains(XDocument.Load(settings).Root.Elements("item"), item => (string)item.Attribute("key") == ResourceStrings.GetString(3668) && item.Value == ResourceStrings.GetString(3696));
 			}
@@ -134,11 +142,13 @@ namespace DuplicateFinder.Tests
 						return false;
 					}
 					editor.gridTexts.Rows.Cast<System.Windows.Forms.DataGridViewRow>().Single(r => (string)r.Cells[0].Value == "135").Cells[1].Value = "Pick a folder.";
+					editor.gridTexts.Rows.Cast<System.Windows.Forms.DataGridViewRow>().Single(r => (string)r.Cells[0].Value == "104").Cells[1].Value = DBNull.Value; // a cleared cell, as .NET gives it
 					editor.btnSave.PerformClick();
 					return true;
 				};
 				harness.Form.m_EditLanguage.PerformClick();
 				Assert.Contains("Pick a folder.", File.ReadAllText(language));
+				Assert.Equal("", AppHelpers.Language.GetValue("104", "none"));
 				harness.Answer = null;
 				harness.Form.PathList.Paths = "";
 				harness.Form.tScan.PerformClick();

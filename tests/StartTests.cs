@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using AppHost;
 using CJQm8alFlx4rp1YydnC;
 using ErWcag70nEkppZqBZN;
@@ -74,6 +75,9 @@ namespace DuplicateFinder.Tests
 				harness.Form.PathList.Paths = a;
 				harness.Form.tScan.PerformClick();
 				harness.Form.tCancel.PerformClick();
+				// The update timer hands the cancel on to the file listing.
+				typeof(DuplicateFinderForm).GetMethod("OnUpdateTimerTick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(harness.Form, new object[] { null, EventArgs.Empty });
+				Assert.True(((PsZ4ebw8Z8DDrUq4sg.ScanSession)typeof(DuplicateFinderForm).GetProperty("vScans", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(harness.Form)).CancelRequested);
 				FormHarness.WaitUntil(() => harness.Form.tScan.Enabled && harness.Dialogs.Count > 0);
 				Assert.Equal("4832", harness.Form.lblStatus.Text);
 				Assert.Empty(AppHelpers.Results);

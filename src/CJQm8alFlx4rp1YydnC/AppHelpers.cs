@@ -88,6 +88,12 @@ namespace CJQm8alFlx4rp1YydnC
 			return new string((text ?? "").ToLower().Where(char.IsLetterOrDigit).ToArray());
 		}
 
+		/// <summary>A folder path as a Like pattern that matches the path itself: its [, #, ? and * stand for themselves.</summary>
+		internal static string LikeText(string text)
+		{
+			return System.Text.RegularExpressions.Regex.Replace(text, @"[\[#?*]", "[$0]");
+		}
+
 		/// <summary>How alike two texts are, as a percentage: 100 less the edit distance in percent of the longer one.</summary>
 		internal static int Similarity(string first, string second)
 		{

@@ -64,7 +64,7 @@ namespace DuplicateFinder
                     {
                         foreach (string current in this.ProtectList.GetPaths)
                         {
-                            if (LikeOperator.LikeString(item.Path.ToLower(), current.ToLower() + ResourceStrings.GetString(0xa8), CompareMethod.Binary))
+                            if (LikeOperator.LikeString(item.Path.ToLower(), AppHelpers.LikeText(current.ToLower()) + ResourceStrings.GetString(0xa8), CompareMethod.Binary))
                             {
                                 item.RowState = FileEntry.FileRowState.Protected;
                                 break;

@@ -96,7 +96,7 @@ namespace DuplicateFinder
                 foreach (var group2 in from tg in grouped
                     group tg by tg.Hash
                     into hashGroup
-                    where hashGroup.Count() > 1
+                    where !string.IsNullOrEmpty(hashGroup.Key) && hashGroup.Count() > 1
                     select hashGroup)
                 {
                     groupNumber = checked(groupNumber + 1);
@@ -110,7 +110,7 @@ namespace DuplicateFinder
                         foreach (string current in ProtectList.GetPaths)
                         {
                             if (!LikeOperator.LikeString(item.Path.ToLower(),
-                                    string.Concat(current.ToLower(), ResourceStrings.GetString(168)),
+                                    string.Concat(AppHelpers.LikeText(current.ToLower()), ResourceStrings.GetString(168)),
                                     CompareMethod.Binary))
                                 continue;
                             item.RowState = FileEntry.FileRowState.Protected;
@@ -165,10 +165,11 @@ namespace DuplicateFinder
                 string[] array = Strings.Split(appOptions.GetValue(fPath, ""), ResourceStrings.GetString(120), -1,
                     CompareMethod.Binary);
                 // The cached entry is hash, size and time joined by the separator. If either size
-                // or time differs from the current file, the hash is recomputed and the entry
-                // rewritten.
+                // or time differs from the current file, or the file could not be read last time,
+                // the hash is recomputed and the entry rewritten.
                 if (Operators.CompareString(fSize, array[1], false) != 0
-                    | Operators.CompareString(fTime, array[2], false) != 0)
+                    | Operators.CompareString(fTime, array[2], false) != 0
+                    | Operators.CompareString(array[0], "", false) == 0)
                 {
                     hash = AppHelpers.ComputeFileHash(fPath);
                     appOptions.SetValue(fPath, string.Concat(hash, ResourceStrings.GetString(120), fSize,

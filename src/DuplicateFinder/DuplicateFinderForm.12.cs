@@ -69,7 +69,7 @@ namespace DuplicateFinder
                     var grpres = (from an in value
                                   orderby an.SortItem
                                   group an by an.Hash into grp
-                                  select grp).Where(grp => grp.Count() > 1);
+                                  select grp).Where(grp => !string.IsNullOrEmpty(grp.Key) && grp.Count() > 1);
 
                     foreach ( var i in grpres )
                     {
@@ -84,7 +84,7 @@ namespace DuplicateFinder
                             {
                                 foreach ( string fld in this.ProtectList.GetPaths )
                                 {
-                                    if ( Operators.LikeString(rs.Path.ToLower(), fld.ToLower() + MessageStringsKit.ResourceStrings.GetString(168), Constants.vbBinaryCompare) )
+                                    if ( Operators.LikeString(rs.Path.ToLower(), AppHelpers.LikeText(fld.ToLower()) + MessageStringsKit.ResourceStrings.GetString(168), Constants.vbBinaryCompare) )
                                     {
                                         rs.RowState = FileEntry.FileRowState.Protected;
                                         break;
@@ -206,7 +206,7 @@ namespace DuplicateFinder
                          group item by item.SortItem into grp
                          select grp;
 
-            var fixedGroups = nGroup.Where(grp => grp.Count() > 1);
+            var fixedGroups = nGroup.Where(grp => grp.Key != null && grp.Count() > 1);
 
             _Group = 0;
             _Count = 0;

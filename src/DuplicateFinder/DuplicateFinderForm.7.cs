@@ -79,8 +79,8 @@ namespace DuplicateFinder
             {
                 try
                 {
-                    vFTracker.CancelRequested = true;
-                    vScans.CancelRequested = true;
+                    if (vFTracker != null) vFTracker.CancelRequested = true;
+                    if (vScans != null) vScans.CancelRequested = true;
                 }
                 catch (Exception ex)
                 {
@@ -221,7 +221,7 @@ namespace DuplicateFinder
                 }
                 List<FileEntry> duplicates = item.Group
                     .GroupBy((FileEntry s) => s.Hash)
-                    .Where((IGrouping<string, FileEntry> g) => g.Key != null && g.Count() > 1)
+                    .Where((IGrouping<string, FileEntry> g) => !string.IsNullOrEmpty(g.Key) && g.Count() > 1)
                     .SelectMany((IGrouping<string, FileEntry> g) => g)
                     .OrderBy((FileEntry s) => s.Hash)
                     .ToList();
@@ -238,7 +238,7 @@ namespace DuplicateFinder
                 foreach (FileEntry entry in group)
                 {
                     entry.Grp = groupNumber;
-                    if (ProtectList.GetPaths.Any((string path) => LikeOperator.LikeString(entry.Path.ToLower(), path.ToLower() + ResourceStrings.GetString(168), Microsoft.VisualBasic.CompareMethod.Binary)))
+                    if (ProtectList.GetPaths.Any((string path) => LikeOperator.LikeString(entry.Path.ToLower(), AppHelpers.LikeText(path.ToLower()) + ResourceStrings.GetString(168), Microsoft.VisualBasic.CompareMethod.Binary)))
                     {
                         entry.RowState = FileEntry.FileRowState.Protected;
                     }

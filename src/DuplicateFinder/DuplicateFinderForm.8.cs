@@ -30,9 +30,9 @@ namespace DuplicateFinder
                     if (Operators.CompareString(options.GetValue(entry.FullPath, ResourceStrings.GetString(4876)), ResourceStrings.GetString(4876), false) == 0)
                     {
                         var fileName = Path.GetTempPath() + Guid.NewGuid().ToString() + ResourceStrings.GetString(164) + entry.Ext;
-                        File.Copy(entry.FullPath, fileName);
                         try
                         {
+                            File.Copy(entry.FullPath, fileName);
                             using (TagLib.File file = TagLib.File.Create(fileName))
                             {
                                 entry.Title = file.Tag.Title;
@@ -64,6 +64,7 @@ namespace DuplicateFinder
                             ProjectData.SetProjectError(ex);
                             var error = ex;
                             AppHelpers.LogError(ResourceStrings.GetString(4884), error.Message, entry.FullPath);
+                            File.Delete(fileName);
                             ProjectData.ClearProjectError();
                         }
                     }
@@ -83,9 +84,9 @@ namespace DuplicateFinder
                         else
                         {
                             var tempFileName = Path.GetTempPath() + Guid.NewGuid().ToString() + ResourceStrings.GetString(164) + entry.Ext;
-                            File.Copy(entry.FullPath, tempFileName);
                             try
                             {
+                                File.Copy(entry.FullPath, tempFileName);
                                 using (TagLib.File tagFile = TagLib.File.Create(tempFileName))
                                 {
                                     entry.Title = tagFile.Tag.Title;
@@ -117,6 +118,7 @@ namespace DuplicateFinder
                                 ProjectData.SetProjectError(ex);
                                 var error = ex;
                                 AppHelpers.LogError(ResourceStrings.GetString(4888), error.Message, entry.FullPath);
+                                File.Delete(tempFileName);
                                 ProjectData.ClearProjectError();
                             }
                         }
@@ -130,7 +132,7 @@ namespace DuplicateFinder
             var duplicateGroups = from entry in vScans.Files
                                   orderby entry.Path
                                   group entry by entry.Hash into pathGroup
-                                  where pathGroup.Count() > 1
+                                  where !string.IsNullOrEmpty(pathGroup.Key) && pathGroup.Count() > 1
                                   select pathGroup;
             processed = 0;
             int groupNumber = 0;
@@ -145,7 +147,7 @@ namespace DuplicateFinder
                         entry.Grp = groupNumber;
                         foreach (string protectedPath in ProtectList.GetPaths)
                         {
-                            if (LikeOperator.LikeString(entry.Path.ToLower(), protectedPath.ToLower() + ResourceStrings.GetString(168), CompareMethod.Binary))
+                            if (LikeOperator.LikeString(entry.Path.ToLower(), AppHelpers.LikeText(protectedPath.ToLower()) + ResourceStrings.GetString(168), CompareMethod.Binary))
                             {
                                 entry.RowState = FileEntry.FileRowState.Protected;
                                 break;

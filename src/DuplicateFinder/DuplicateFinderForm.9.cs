@@ -14,7 +14,7 @@ namespace DuplicateFinder
                 CacheKeyParts.SecondPart = DecodeSetting(AppHelpers.Settings.GetValue(MessageStringsKit.ResourceStrings.GetString(288), ""));
                 string expectedKey = HashHelper.ComputeHash(AppHelpers.PrepareText(MessageStringsKit.ResourceStrings.GetString(260) + CacheKeyParts.FirstPart + MessageStringsKit.ResourceStrings.GetString(120) + HashHelper.GetMachineId(false) + MessageStringsKit.ResourceStrings.GetString(120) + CacheKeyParts.SecondPart));
                 int processed = 0;
-                System.Linq.IOrderedEnumerable<FileEntry> sorted;
+                System.Collections.Generic.List<FileEntry> sorted;
                 int index;
                 string groupTitle, groupArtist, groupAlbum;
                 bool firstInGroup, useTitle, useArtist, useAlbum;
@@ -71,7 +71,7 @@ namespace DuplicateFinder
                 {
                     fileEnumerator.Dispose();
                 }
-                sorted = System.Linq.Enumerable.OrderBy(vScans.Files, (item) => item.SortItem);
+                sorted = System.Linq.Enumerable.ToList(System.Linq.Enumerable.OrderBy(vScans.Files, (item) => item.SortItem));
                 index = 0;
                 useTitle = Engines1.chkTitle.Checked;
                 useArtist = Engines1.chkArtist.Checked;
@@ -112,7 +112,7 @@ namespace DuplicateFinder
                                     while (pathEnumerator.MoveNext())
                                     {
                                         var protectedPath = pathEnumerator.Current;
-                                        if (Microsoft.VisualBasic.CompilerServices.LikeOperator.LikeString(System.Linq.Enumerable.ElementAtOrDefault(sorted, index).Path.ToLower(), protectedPath.ToLower() + MessageStringsKit.ResourceStrings.GetString(168), Microsoft.VisualBasic.CompareMethod.Binary))
+                                        if (Microsoft.VisualBasic.CompilerServices.LikeOperator.LikeString(System.Linq.Enumerable.ElementAtOrDefault(sorted, index).Path.ToLower(), AppHelpers.LikeText(protectedPath.ToLower()) + MessageStringsKit.ResourceStrings.GetString(168), Microsoft.VisualBasic.CompareMethod.Binary))
                                         {
                                             System.Linq.Enumerable.ElementAtOrDefault(sorted, index).RowState = FileEntry.FileRowState.Protected;
                                             break;

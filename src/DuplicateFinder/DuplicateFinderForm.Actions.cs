@@ -51,12 +51,13 @@ namespace DuplicateFinder
 		{
 			foreach (FileEntry row in gone)
 			{
-				rows.Remove(row);
+				if (!rows.Remove(row))
+				{
+					continue;
+				}
 				DuplicateCount = checked(DuplicateCount - 1);
 				DuplicateBytes = checked(DuplicateBytes - row.FileSize);
-				GroupFilter group = new GroupFilter();
-				group.GroupNumber = row.Grp;
-				List<FileEntry> left = rows.Where(group.IsActiveGroupMember).ToList();
+				List<FileEntry> left = rows.Where((FileEntry other) => other.Grp == row.Grp).ToList();
 				if (left.Count == 1)
 				{
 					rows.Remove(left[0]);
@@ -487,8 +488,11 @@ namespace DuplicateFinder
 				{
 					FileSystem.DeleteDirectory(row.FullPath, UIOption.OnlyErrorDialogs, recycle.Value);
 					rows.Remove(row);
-					DuplicateCount = checked(DuplicateCount - 1);
-					DuplicateBytes = checked(DuplicateBytes - row.FileSize);
+					if (rows.Any((FolderItem other) => other.Grp == row.Grp))
+					{
+						DuplicateCount = checked(DuplicateCount - 1);
+						DuplicateBytes = checked(DuplicateBytes - row.FileSize);
+					}
 				}
 				catch (Exception ex)
 				{

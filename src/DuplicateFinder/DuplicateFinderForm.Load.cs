@@ -181,6 +181,7 @@ namespace DuplicateFinder {
                 m_preview.Checked = Conversions.ToBoolean(AppHelpers.bUgSJhjhOy.f71LcXLNCY(ResourceStrings.BRKM4ed8Br(4412), ResourceStrings.BRKM4ed8Br(4804)));
                 lnkPreview.Visible = !m_preview.Checked;
                 lst_preview.Visible = m_preview.Checked;
+                TopMost = m_AlwaysOnTop.Checked;
                 tMarking.DropDown = MarkMenu;
                 mEasyMarking.DropDown = MarkMenu;
                 Timer1.Enabled = true;

@@ -216,6 +216,12 @@ namespace DuplicateFinder
 			return filter;
 		}
 
+		/// <summary>Matches the files of the folder and of its subfolders, not those of a folder whose name only begins the same.</summary>
+		private static Func<FileEntry, bool> InFolderTree(string folder)
+		{
+			return (FileEntry entry) => PathFilterFor(folder).MatchesPathExactly(entry) || PathFilterFor(folder.TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar).PathStartsWith(entry);
+		}
+
 		/// <summary>The items behind the selected rows of the grid.</summary>
 		private List<T> SelectedItems<T>() where T : class
 		{
@@ -254,7 +260,7 @@ namespace DuplicateFinder
 
 		private void mMarkSelFolder2_Click(object sender, EventArgs e)
 		{
-			SetMarks(PathFilterFor(mMarkSelFolder2.Text).PathStartsWith, FileEntry.FileRowState.Checked);
+			SetMarks(InFolderTree(mMarkSelFolder2.Text), FileEntry.FileRowState.Checked);
 		}
 
 		private void mMarkExt_Click(object sender, EventArgs e)
@@ -269,7 +275,7 @@ namespace DuplicateFinder
 
 		private void mUnMarkSelFolder2_Click(object sender, EventArgs e)
 		{
-			SetMarks(PathFilterFor(mUnMarkSelFolder2.Text).PathStartsWith, FileEntry.FileRowState.Unchecked);
+			SetMarks(InFolderTree(mUnMarkSelFolder2.Text), FileEntry.FileRowState.Unchecked);
 		}
 
 		private void mUnMarkExt_Click(object sender, EventArgs e)

@@ -266,6 +266,12 @@ namespace DuplicateFinder
 			AppHelpers.Results.AddRange(rows);
 			CtlGridView1.DataGridView1.DataSource = new SortableList<FileEntry>(AppHelpers.Results);
 			CtlGridView1.UpdateView();
+			tMarking.DropDown = MarkMenu;
+			mEasyMarking.DropDown = MarkMenu;
+			tDelete.Visible = true;
+			mDelete.Visible = true;
+			tDeleteFolders.Visible = false;
+			mDeleteFolders.Visible = false;
 			lbl_tsStatus2.Text = string.Format(ResourceStrings.GetString(4836), DuplicateCount, AppHelpers.FormatSize(DuplicateBytes));
 			lblStats.Text = lbl_tsStatus2.Text;
 		}

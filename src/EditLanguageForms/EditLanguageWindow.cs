@@ -105,7 +105,7 @@ namespace EditLanguageForms
 			gridTexts.EndEdit();
 			foreach (DataGridViewRow row in gridTexts.Rows)
 			{
-				AppHelpers.Language.SetValue(Conversions.ToString(row.Cells[0].Value), Conversions.ToString(row.Cells[1].Value));
+				AppHelpers.Language.SetValue(Conversions.ToString(row.Cells[0].Value), Convert.ToString(row.Cells[1].Value));
 			}
 			AppHelpers.Language.Save();
 			DialogResult = DialogResult.OK;

@@ -7,8 +7,9 @@ using Microsoft.VisualBasic.CompilerServices;
 namespace ODFR60BEimiFZvTv55
 {
 	/// <summary>
-	/// Lists the folders under Locations (the locations too) on a thread of its own. Progress and
-	/// completion are raised on the thread that called Start when it has a message loop.
+	/// Lists the folders under Locations (the locations too) on a thread of its own, each once;
+	/// linked folders (symbolic links, junctions) are not followed. Progress and completion are
+	/// raised on the thread that called Start when it has a message loop.
 	/// </summary>
 	internal class FolderTracker
 	{
@@ -26,6 +27,7 @@ namespace ODFR60BEimiFZvTv55
 		internal volatile bool CancelRequested;
 
 		private SynchronizationContext context;
+		private readonly HashSet<string> trackedFolders = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
 
 		internal int FolderCount => FolderList.Count;
 
@@ -46,7 +48,7 @@ namespace ODFR60BEimiFZvTv55
 
 		private void AddFolder(DirectoryInfo folder)
 		{
-			if (CancelRequested)
+			if (CancelRequested || !trackedFolders.Add(folder.FullName.TrimEnd(Path.DirectorySeparatorChar)))
 			{
 				return;
 			}
@@ -59,7 +61,10 @@ namespace ODFR60BEimiFZvTv55
 				{
 					foreach (DirectoryInfo subFolder in folder.GetDirectories())
 					{
-						AddFolder(subFolder);
+						if ((subFolder.Attributes & FileAttributes.ReparsePoint) == 0)
+						{
+							AddFolder(subFolder);
+						}
 					}
 				}
 				catch (Exception ex)

@@ -9,8 +9,9 @@ using Microsoft.VisualBasic.CompilerServices;
 namespace PsZ4ebw8Z8DDrUq4sg
 {
 	/// <summary>
-	/// Lists the files under Locations on a thread of its own. Progress and completion are raised
-	/// on the thread that called Start when it has a message loop.
+	/// Lists the files under Locations on a thread of its own, each folder once; linked folders
+	/// (symbolic links, junctions) are not followed. Progress and completion are raised on the
+	/// thread that called Start when it has a message loop.
 	/// </summary>
 	internal class ScanSession
 	{
@@ -48,6 +49,7 @@ namespace PsZ4ebw8Z8DDrUq4sg
 		internal volatile bool CancelRequested;
 
 		private SynchronizationContext context;
+		private readonly HashSet<string> scannedFolders = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
 
 		internal int TotalFiles => FileCount;
 
@@ -69,7 +71,7 @@ namespace PsZ4ebw8Z8DDrUq4sg
 
 		private void ScanFolder(DirectoryInfo folder)
 		{
-			if (CancelRequested || ExcludeFolders.Any(f => string.Equals(f.TrimEnd(Path.DirectorySeparatorChar), folder.FullName.TrimEnd(Path.DirectorySeparatorChar), StringComparison.OrdinalIgnoreCase)))
+			if (CancelRequested || !scannedFolders.Add(folder.FullName.TrimEnd(Path.DirectorySeparatorChar)) || ExcludeFolders.Any(f => string.Equals(f.TrimEnd(Path.DirectorySeparatorChar), folder.FullName.TrimEnd(Path.DirectorySeparatorChar), StringComparison.OrdinalIgnoreCase)))
 			{
 				return;
 			}
@@ -89,7 +91,7 @@ namespace PsZ4ebw8Z8DDrUq4sg
 				{
 					foreach (DirectoryInfo subFolder in folder.GetDirectories())
 					{
-						if ((HiddenFiles || (subFolder.Attributes & FileAttributes.Hidden) == 0) && !(ProtectSystemFolders && (subFolder.Attributes & FileAttributes.System) != 0))
+						if ((HiddenFiles || (subFolder.Attributes & FileAttributes.Hidden) == 0) && !(ProtectSystemFolders && (subFolder.Attributes & FileAttributes.System) != 0) && (subFolder.Attributes & FileAttributes.ReparsePoint) == 0)
 						{
 							ScanFolder(subFolder);
 						}
@@ -115,7 +117,7 @@ namespace PsZ4ebw8Z8DDrUq4sg
 
 		private static bool Fits(string name, string masks)
 		{
-			return masks.Split(';').Any(mask => LikeOperator.LikeString(name, mask.Trim(), CompareMethod.Text));
+			return masks.Split(';').Any(mask => mask.Trim() == "*.*" || LikeOperator.LikeString(name, mask.Trim(), CompareMethod.Text));
 		}
 
 		private void Raise(Action raise)
