@@ -46,7 +46,7 @@ namespace DuplicateFinder.Tests
 				harness.Form.PathList.Paths = harness.Files.Folder("a") + "|" + harness.Files.Folder("b");
 				harness.Form.PathList.btnStart.PerformClick();
 				FormHarness.WaitUntil(() => harness.Dialogs.Count > 0 && harness.Form.tScan.Enabled);
-				Assert.Equal(2, CJQm8alFlx4rp1YydnC.AppHelpers.Results.Count);
+				Assert.Equal(2, App.Helpers.AppHelpers.Results.Count);
 			}
 		}
 

@@ -2,10 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using CJQm8alFlx4rp1YydnC;
-using eO43v9MtXSrvoYmuOw;
-using ODFR60BEimiFZvTv55;
-using PsZ4ebw8Z8DDrUq4sg;
+using App.Helpers;
+using App.Options;
+using App.FolderScan;
+using App.FileScan;
 using tbRGMCPfrm8x8c728p;
 using Xunit;
 

@@ -3,11 +3,11 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using CJQm8alFlx4rp1YydnC;
-using eO43v9MtXSrvoYmuOw;
-using ODFR60BEimiFZvTv55;
-using PsZ4ebw8Z8DDrUq4sg;
-using z58rDSJG0IaJXrd8kA;
+using App.Helpers;
+using App.Options;
+using App.FolderScan;
+using App.FileScan;
+using App.Folders;
 using Xunit;
 
 namespace DuplicateFinder.Tests

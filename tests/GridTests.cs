@@ -4,9 +4,9 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using AppHost;
-using ErWcag70nEkppZqBZN;
+using App.Files;
 using SelLangForms;
-using z58rDSJG0IaJXrd8kA;
+using App.Folders;
 using Xunit;
 
 namespace DuplicateFinder.Tests

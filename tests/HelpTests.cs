@@ -9,7 +9,7 @@ using System.Reflection;
 using System.Runtime.InteropServices;
 using System.Text;
 using System.Windows.Forms;
-using CJQm8alFlx4rp1YydnC;
+using App.Helpers;
 using MessageStringsKit;
 using tbRGMCPfrm8x8c728p;
 using Xunit;

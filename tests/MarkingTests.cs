@@ -3,13 +3,13 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using CJQm8alFlx4rp1YydnC;
-using ErWcag70nEkppZqBZN;
+using App.Helpers;
+using App.Files;
 using FoldersForms;
 using MarkPatternForms;
 using Xunit;
-using z58rDSJG0IaJXrd8kA;
-using State = ErWcag70nEkppZqBZN.FileEntry.FileRowState;
+using App.Folders;
+using State = App.Files.FileEntry.FileRowState;
 
 namespace DuplicateFinder.Tests
 {

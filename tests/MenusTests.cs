@@ -4,9 +4,9 @@ using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Xml.Linq;
-using CJQm8alFlx4rp1YydnC;
+using App.Helpers;
 using EditLanguageForms;
-using ErWcag70nEkppZqBZN;
+using App.Files;
 using Xunit;
 using ResourceStrings = MessageStringsKit.ResourceStrings;
 

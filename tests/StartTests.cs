@@ -3,8 +3,8 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using AppHost;
-using CJQm8alFlx4rp1YydnC;
-using ErWcag70nEkppZqBZN;
+using App.Helpers;
+using App.Files;
 using Xunit;
 
 namespace DuplicateFinder.Tests
@@ -77,7 +77,7 @@ namespace DuplicateFinder.Tests
 				harness.Form.tCancel.PerformClick();
 				// The update timer hands the cancel on to the file listing.
 				typeof(DuplicateFinderForm).GetMethod("OnUpdateTimerTick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(harness.Form, new object[] { null, EventArgs.Empty });
-				Assert.True(((PsZ4ebw8Z8DDrUq4sg.ScanSession)typeof(DuplicateFinderForm).GetProperty("vScans", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(harness.Form)).CancelRequested);
+				Assert.True(((App.FileScan.ScanSession)typeof(DuplicateFinderForm).GetProperty("vScans", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(harness.Form)).CancelRequested);
 				FormHarness.WaitUntil(() => harness.Form.tScan.Enabled && harness.Dialogs.Count > 0);
 				Assert.Equal("4832", harness.Form.lblStatus.Text);
 				Assert.Empty(AppHelpers.Results);

@@ -1,8 +1,8 @@
 namespace DuplicateFinder
 {
     using BaseFormsKit;
-    using CJQm8alFlx4rp1YydnC;
-    using ErWcag70nEkppZqBZN;
+    using App.Helpers;
+    using App.Files;
     using MessageStringsKit;
     using Microsoft.VisualBasic;
     using Microsoft.VisualBasic.CompilerServices;

@@ -9,8 +9,8 @@ using System.Runtime.CompilerServices;
 using Microsoft.VisualBasic.FileIO;
 using BaseFormsKit;
 using MessageStringsKit;
-using CJQm8alFlx4rp1YydnC;
-using ErWcag70nEkppZqBZN;
+using App.Helpers;
+using App.Files;
 using tbRGMCPfrm8x8c728p;
 using vqru77gky9GMDLFG9Q;
 

@@ -1,11 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
-using ErWcag70nEkppZqBZN;
+using App.Files;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
-using Mht5wQQjuMKNKS0b5I;
-using z58rDSJG0IaJXrd8kA;
+using App.Groups;
+using App.Folders;
 
 namespace DuplicateFinder
 {

@@ -4,7 +4,7 @@ using System;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using AppHelpers = CJQm8alFlx4rp1YydnC.AppHelpers;
+using AppHelpers = App.Helpers.AppHelpers;
 using CacheKeyParts = tbRGMCPfrm8x8c728p.CacheKeyParts;
 using ResourceStrings = MessageStringsKit.ResourceStrings;
 

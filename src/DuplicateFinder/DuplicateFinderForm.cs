@@ -166,7 +166,7 @@ namespace DuplicateFinder
 		/// </summary>
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		[AccessedThroughProperty("Engines1")]
-		private xiiNyOqQGAP3nHCah5.ScanOptionsPanel enginesControl;
+		private App.ScanOptions.ScanOptionsPanel enginesControl;
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		[AccessedThroughProperty("TabControl1")]
 		private TabControl mainTabControl;
@@ -182,10 +182,10 @@ namespace DuplicateFinder
 		/// </summary>
 		[AccessedThroughProperty("PathList")]
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private U5iuT6fNN3BLpjD26R.PathSelector pathListControl;
+		private App.PathSelection.PathSelector pathListControl;
 		[AccessedThroughProperty("ProtectList")]
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private U5iuT6fNN3BLpjD26R.PathSelector protectListControl;
+		private App.PathSelection.PathSelector protectListControl;
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		[AccessedThroughProperty("tFilters")]
 		private TabPage filtersTab;
@@ -263,7 +263,7 @@ namespace DuplicateFinder
 		private Label activateProLabel;
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		[AccessedThroughProperty("Exclusion1")]
-		private vlskog0xJwjIlOmoqT.ExclusionEditor exclusionControl;
+		private App.Exclusions.ExclusionEditor exclusionControl;
 		[AccessedThroughProperty("tPreview")]
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		private TabPage previewTab;
@@ -315,7 +315,7 @@ namespace DuplicateFinder
 		private Button cancelFormButton;
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		[AccessedThroughProperty("CtlGridView1")]
-		private OFeYZknNe8EvNTXrGZ.ResultGridView gridView;
+		private App.ResultGrid.ResultGridView gridView;
 		[AccessedThroughProperty("ImageList1")]
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		private ImageList imageList;
@@ -624,11 +624,11 @@ namespace DuplicateFinder
 		/// </summary>
 		[AccessedThroughProperty("vScans")]
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private PsZ4ebw8Z8DDrUq4sg.ScanSession scans;
+		private App.FileScan.ScanSession scans;
 
 		[AccessedThroughProperty("vFTracker")]
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private ODFR60BEimiFZvTv55.FolderTracker fileTracker;
+		private App.FolderScan.FolderTracker fileTracker;
 
 		/// <summary>
 		/// Three background workers run separate jobs. Each needs its own IsBusy check before
@@ -681,7 +681,7 @@ namespace DuplicateFinder
 		private TabPage resultsTab;
 		private TabPage optionsTab;
 
-		private eO43v9MtXSrvoYmuOw.AppOptions appOptions;
+		private App.Options.AppOptions appOptions;
 		/// <summary>
 		/// The flag marks that cached data changed since it was last stored. Something must clear
 		/// it after saving, or the change stays reported.

@@ -2,7 +2,7 @@ using System;
 using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
-using CJQm8alFlx4rp1YydnC;
+using App.Helpers;
 using Microsoft.VisualBasic.CompilerServices;
 using ResourceStrings = MessageStringsKit.ResourceStrings;
 

@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 
-namespace xiiNyOqQGAP3nHCah5
+namespace App.ScanOptions
 {
 	/// <summary>
 	/// The search engines (one radio button each) with the options that engine reads beside it;

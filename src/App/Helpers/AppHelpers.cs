@@ -9,7 +9,7 @@ using System.Windows.Forms;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 
-namespace CJQm8alFlx4rp1YydnC
+namespace App.Helpers
 {
 	[StandardModule]
 	internal static class AppHelpers

@@ -1,6 +1,6 @@
 using System;
 
-namespace z58rDSJG0IaJXrd8kA
+namespace App.Folders
 {
 	/// <summary>One scanned folder: a row of the result grid after a folder scan.</summary>
 	public class FolderItem

@@ -1,6 +1,6 @@
 using System;
 
-namespace ErWcag70nEkppZqBZN
+namespace App.Files
 {
 	/// <summary>One scanned file: a row of the result grid.</summary>
 	public class FileEntry

@@ -4,7 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Xml.Linq;
 
-namespace eO43v9MtXSrvoYmuOw
+namespace App.Options
 {
 	/// <summary>
 	/// A key/value store kept in one XML file. A name that is not a full path is a file in the

@@ -4,7 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 
-namespace vlskog0xJwjIlOmoqT
+namespace App.Exclusions
 {
 	/// <summary>
 	/// File masks (such as *.tmp) and folders that a scan leaves out, in one list. A rooted path is a

@@ -4,7 +4,7 @@ using System.IO;
 using System.Threading;
 using Microsoft.VisualBasic.CompilerServices;
 
-namespace ODFR60BEimiFZvTv55
+namespace App.FolderScan
 {
 	/// <summary>
 	/// Lists the folders under Locations (the locations too) on a thread of its own, each once;

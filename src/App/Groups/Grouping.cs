@@ -1,4 +1,4 @@
-namespace Mht5wQQjuMKNKS0b5I
+namespace App.Groups
 {
 	/// <summary>A group number with the rows of that group.</summary>
 	internal sealed class Grouping<TKey, TElement>

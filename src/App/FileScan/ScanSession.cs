@@ -6,7 +6,7 @@ using System.Threading;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 
-namespace PsZ4ebw8Z8DDrUq4sg
+namespace App.FileScan
 {
 	/// <summary>
 	/// Lists the files under Locations on a thread of its own, each folder once; linked folders

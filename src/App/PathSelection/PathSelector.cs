@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 
-namespace U5iuT6fNN3BLpjD26R
+namespace App.PathSelection
 {
 	/// <summary>A list of folders with add and remove buttons, the "include subfolders" check and a start button.</summary>
 	public class PathSelector : UserControl

@@ -4,11 +4,11 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using CJQm8alFlx4rp1YydnC;
-using ErWcag70nEkppZqBZN;
-using z58rDSJG0IaJXrd8kA;
+using App.Helpers;
+using App.Files;
+using App.Folders;
 
-namespace OFeYZknNe8EvNTXrGZ
+namespace App.ResultGrid
 {
 	/// <summary>
 	/// The result grid: a row a duplicate file (FileEntry), or a folder after a folder scan
