@@ -13,8 +13,8 @@ namespace DuplicateFinder {
         private void DuplicateFinderForm_Load(object e, EventArgs i) {
             if (ResourceStrings.Wi2M2aO2cy(536)) {
                 lblVersion.Text = ResourceStrings.BRKM4ed8Br(4660) + Application.ProductVersion;
-                AppHelpers.bUgSJhjhOy.h8cLiShMH8(ResourceStrings.BRKM4ed8Br(4664), false);
-                bool languageMissing = Operators.CompareString(AppHelpers.bUgSJhjhOy.f71LcXLNCY(ResourceStrings.BRKM4ed8Br(1516), ""), "", false) == 0;
+                AppHelpers.Settings.Load(ResourceStrings.BRKM4ed8Br(4664), false);
+                bool languageMissing = Operators.CompareString(AppHelpers.Settings.GetValue(ResourceStrings.BRKM4ed8Br(1516), ""), "", false) == 0;
                 if (languageMissing) {
                     AppHost.MyServices.Forms.frmSelLang.ShowDialog();
                     AppHost.MyServices.Forms.frmSelLang.Close();
@@ -23,7 +23,7 @@ namespace DuplicateFinder {
                 FbjSmppDql();
                 bool noCommandLine = Interaction.Command().ToString() == "";
                 if (noCommandLine) {
-                    PathList.Paths = AppHelpers.bUgSJhjhOy.f71LcXLNCY(ResourceStrings.BRKM4ed8Br(4212), "");
+                    PathList.Paths = AppHelpers.Settings.GetValue(ResourceStrings.BRKM4ed8Br(4212), "");
                 } else {
                     try {
                         string argument = Interaction.Command().ToString().Replace(ResourceStrings.BRKM4ed8Br(528), "").Trim();
@@ -44,13 +44,13 @@ namespace DuplicateFinder {
                         }
                     } catch (Exception ex) {
                         ProjectData.SetProjectError(ex);
-                        AppHelpers.Y1rbIr64ch(ex.Message, AppHelpers.MessageOptions.None, ResourceStrings.BRKM4ed8Br(4680), false, "");
+                        AppHelpers.ShowMessage(ex.Message, AppHelpers.MessageOptions.None, ResourceStrings.BRKM4ed8Br(4680), false, "");
                         ProjectData.ClearProjectError();
                     }
                 }
                 try {
-                    EvgvGkXsg2(AppHelpers.bUgSJhjhOy.f71LcXLNCY(ResourceStrings.BRKM4ed8Br(1516), ResourceStrings.BRKM4ed8Br(24)));
-                    string engine = AppHelpers.bUgSJhjhOy.f71LcXLNCY(ResourceStrings.BRKM4ed8Br(4684), Conversions.ToString(1));
+                    EvgvGkXsg2(AppHelpers.Settings.GetValue(ResourceStrings.BRKM4ed8Br(1516), ResourceStrings.BRKM4ed8Br(24)));
+                    string engine = AppHelpers.Settings.GetValue(ResourceStrings.BRKM4ed8Br(4684), Conversions.ToString(1));
                     bool matches;
                     matches = engine == Conversions.ToString(1);
                     if (matches) {
@@ -86,48 +86,48 @@ namespace DuplicateFinder {
                             }
                         }
                     }
-                    Engines1.chkCache3.Checked = Conversions.ToBoolean(AppHelpers.bUgSJhjhOy.f71LcXLNCY(ResourceStrings.BRKM4ed8Br(4688), Conversions.ToString(true)));
-                    Engines1.chkEmails.Checked = Conversions.ToBoolean(AppHelpers.bUgSJhjhOy.f71LcXLNCY(ResourceStrings.BRKM4ed8Br(4692), Conversions.ToString(true)));
-                    Engines1.chkContacts.Checked = Conversions.ToBoolean(AppHelpers.bUgSJhjhOy.f71LcXLNCY(ResourceStrings.BRKM4ed8Br(4696), Conversions.ToString(false)));
-                    Engines1.chkTitle.Checked = Conversions.ToBoolean(AppHelpers.bUgSJhjhOy.f71LcXLNCY(ResourceStrings.BRKM4ed8Br(4700), Conversions.ToString(true)));
-                    Engines1.chkArtist.Checked = Conversions.ToBoolean(AppHelpers.bUgSJhjhOy.f71LcXLNCY(ResourceStrings.BRKM4ed8Br(4704), Conversions.ToString(true)));
-                    Engines1.chkAlbum.Checked = Conversions.ToBoolean(AppHelpers.bUgSJhjhOy.f71LcXLNCY(ResourceStrings.BRKM4ed8Br(4708), Conversions.ToString(true)));
-                    Engines1.chkIgnoreID3.Checked = Conversions.ToBoolean(AppHelpers.bUgSJhjhOy.f71LcXLNCY(ResourceStrings.BRKM4ed8Br(4712), Conversions.ToString(false)));
-                    Engines1.txt_title.Value = Conversions.ToDecimal(AppHelpers.bUgSJhjhOy.f71LcXLNCY(ResourceStrings.BRKM4ed8Br(4716), Conversions.ToString(95)));
-                    Engines1.txt_artist.Value = Conversions.ToDecimal(AppHelpers.bUgSJhjhOy.f71LcXLNCY(ResourceStrings.BRKM4ed8Br(4720), Conversions.ToString(95)));
-                    Engines1.txt_album.Value = Conversions.ToDecimal(AppHelpers.bUgSJhjhOy.f71LcXLNCY(ResourceStrings.BRKM4ed8Br(4724), Conversions.ToString(95)));
-                    Engines1.chkSameName1.Checked = Conversions.ToBoolean(AppHelpers.bUgSJhjhOy.f71LcXLNCY(ResourceStrings.BRKM4ed8Br(4728), Conversions.ToString(false)));
-                    Engines1.chkSameExt1.Checked = Conversions.ToBoolean(AppHelpers.bUgSJhjhOy.f71LcXLNCY(ResourceStrings.BRKM4ed8Br(588), Conversions.ToString(false)));
-                    Engines1.chkSameDt1.Checked = Conversions.ToBoolean(AppHelpers.bUgSJhjhOy.f71LcXLNCY(ResourceStrings.BRKM4ed8Br(4732), Conversions.ToString(false)));
-                    Engines1.chkSameName2.Checked = Conversions.ToBoolean(AppHelpers.bUgSJhjhOy.f71LcXLNCY(ResourceStrings.BRKM4ed8Br(4736), Conversions.ToString(true)));
-                    Engines1.chkSameExt2.Checked = Conversions.ToBoolean(AppHelpers.bUgSJhjhOy.f71LcXLNCY(ResourceStrings.BRKM4ed8Br(552), Conversions.ToString(true)));
-                    Engines1.chkSameSize2.Checked = Conversions.ToBoolean(AppHelpers.bUgSJhjhOy.f71LcXLNCY(ResourceStrings.BRKM4ed8Br(560), Conversions.ToString(true)));
-                    Engines1.chkSameDt2.Checked = Conversions.ToBoolean(AppHelpers.bUgSJhjhOy.f71LcXLNCY(ResourceStrings.BRKM4ed8Br(4740), Conversions.ToString(true)));
-                    Engines1.chkSameName3.Checked = Conversions.ToBoolean(AppHelpers.bUgSJhjhOy.f71LcXLNCY(ResourceStrings.BRKM4ed8Br(4744), Conversions.ToString(true)));
-                    Engines1.chkSameExt3.Checked = Conversions.ToBoolean(AppHelpers.bUgSJhjhOy.f71LcXLNCY(ResourceStrings.BRKM4ed8Br(712), Conversions.ToString(true)));
-                    Engines1.chkSameDT3.Checked = Conversions.ToBoolean(AppHelpers.bUgSJhjhOy.f71LcXLNCY(ResourceStrings.BRKM4ed8Br(724), Conversions.ToString(true)));
-                    Engines1.chkCache3.Checked = Conversions.ToBoolean(AppHelpers.bUgSJhjhOy.f71LcXLNCY(ResourceStrings.BRKM4ed8Br(4748), Conversions.ToString(true)));
-                    Engines1.chkEmails.Checked = Conversions.ToBoolean(AppHelpers.bUgSJhjhOy.f71LcXLNCY(ResourceStrings.BRKM4ed8Br(676), Conversions.ToString(true)));
-                    Engines1.chkContacts.Checked = Conversions.ToBoolean(AppHelpers.bUgSJhjhOy.f71LcXLNCY(ResourceStrings.BRKM4ed8Br(684), Conversions.ToString(false)));
-                    Engines1.chkTitle.Checked = Conversions.ToBoolean(AppHelpers.bUgSJhjhOy.f71LcXLNCY(ResourceStrings.BRKM4ed8Br(624), Conversions.ToString(true)));
-                    Engines1.chkArtist.Checked = Conversions.ToBoolean(AppHelpers.bUgSJhjhOy.f71LcXLNCY(ResourceStrings.BRKM4ed8Br(632), Conversions.ToString(true)));
-                    Engines1.chkAlbum.Checked = Conversions.ToBoolean(AppHelpers.bUgSJhjhOy.f71LcXLNCY(ResourceStrings.BRKM4ed8Br(648), Conversions.ToString(true)));
-                    Engines1.chkIgnoreID3.Checked = Conversions.ToBoolean(AppHelpers.bUgSJhjhOy.f71LcXLNCY(ResourceStrings.BRKM4ed8Br(640), Conversions.ToString(false)));
-                    Engines1.chkFolderName.Checked = Conversions.ToBoolean(AppHelpers.bUgSJhjhOy.f71LcXLNCY(ResourceStrings.BRKM4ed8Br(692), Conversions.ToString(true)));
-                    Engines1.chkFolderSize.Checked = Conversions.ToBoolean(AppHelpers.bUgSJhjhOy.f71LcXLNCY(ResourceStrings.BRKM4ed8Br(700), Conversions.ToString(true)));
-                    txtFileMask.Text = AppHelpers.bUgSJhjhOy.f71LcXLNCY(ResourceStrings.BRKM4ed8Br(4284), ResourceStrings.BRKM4ed8Br(4232));
-                    txtDate1.Value = Conversions.ToDate(AppHelpers.bUgSJhjhOy.f71LcXLNCY(ResourceStrings.BRKM4ed8Br(4308), Conversions.ToString(DateAndTime.Now)));
-                    txtDate2.Value = Conversions.ToDate(AppHelpers.bUgSJhjhOy.f71LcXLNCY(ResourceStrings.BRKM4ed8Br(4332), Conversions.ToString(DateAndTime.Now)));
-                    txtSize1.Text = AppHelpers.bUgSJhjhOy.f71LcXLNCY(ResourceStrings.BRKM4ed8Br(4312), "");
-                    txtSize2.Text = AppHelpers.bUgSJhjhOy.f71LcXLNCY(ResourceStrings.BRKM4ed8Br(4336), "");
-                    txtSizeOption.Text = AppHelpers.bUgSJhjhOy.f71LcXLNCY(ResourceStrings.BRKM4ed8Br(4296), ResourceStrings.BRKM4ed8Br(904));
-                    chkDateRange.Checked = Conversions.ToBoolean(AppHelpers.bUgSJhjhOy.f71LcXLNCY(ResourceStrings.BRKM4ed8Br(4752), Conversions.ToString(false)));
-                    chkSizeRange.Checked = Conversions.ToBoolean(AppHelpers.bUgSJhjhOy.f71LcXLNCY(ResourceStrings.BRKM4ed8Br(4756), Conversions.ToString(false)));
-                    chkHidden.Checked = Conversions.ToBoolean(AppHelpers.bUgSJhjhOy.f71LcXLNCY(ResourceStrings.BRKM4ed8Br(4288), Conversions.ToString(false)));
-                    chkSysFiles.Checked = Conversions.ToBoolean(AppHelpers.bUgSJhjhOy.f71LcXLNCY(ResourceStrings.BRKM4ed8Br(4316), Conversions.ToString(true)));
-                    chkSysFolders.Checked = Conversions.ToBoolean(AppHelpers.bUgSJhjhOy.f71LcXLNCY(ResourceStrings.BRKM4ed8Br(4340), Conversions.ToString(true)));
-                    mBeep.Checked = Conversions.ToBoolean(AppHelpers.bUgSJhjhOy.f71LcXLNCY(ResourceStrings.BRKM4ed8Br(3764), Conversions.ToString(true)));
-                    string viewSize = AppHelpers.bUgSJhjhOy.f71LcXLNCY(ResourceStrings.BRKM4ed8Br(3668), ResourceStrings.BRKM4ed8Br(3680));
+                    Engines1.chkCache3.Checked = Conversions.ToBoolean(AppHelpers.Settings.GetValue(ResourceStrings.BRKM4ed8Br(4688), Conversions.ToString(true)));
+                    Engines1.chkEmails.Checked = Conversions.ToBoolean(AppHelpers.Settings.GetValue(ResourceStrings.BRKM4ed8Br(4692), Conversions.ToString(true)));
+                    Engines1.chkContacts.Checked = Conversions.ToBoolean(AppHelpers.Settings.GetValue(ResourceStrings.BRKM4ed8Br(4696), Conversions.ToString(false)));
+                    Engines1.chkTitle.Checked = Conversions.ToBoolean(AppHelpers.Settings.GetValue(ResourceStrings.BRKM4ed8Br(4700), Conversions.ToString(true)));
+                    Engines1.chkArtist.Checked = Conversions.ToBoolean(AppHelpers.Settings.GetValue(ResourceStrings.BRKM4ed8Br(4704), Conversions.ToString(true)));
+                    Engines1.chkAlbum.Checked = Conversions.ToBoolean(AppHelpers.Settings.GetValue(ResourceStrings.BRKM4ed8Br(4708), Conversions.ToString(true)));
+                    Engines1.chkIgnoreID3.Checked = Conversions.ToBoolean(AppHelpers.Settings.GetValue(ResourceStrings.BRKM4ed8Br(4712), Conversions.ToString(false)));
+                    Engines1.txt_title.Value = Conversions.ToDecimal(AppHelpers.Settings.GetValue(ResourceStrings.BRKM4ed8Br(4716), Conversions.ToString(95)));
+                    Engines1.txt_artist.Value = Conversions.ToDecimal(AppHelpers.Settings.GetValue(ResourceStrings.BRKM4ed8Br(4720), Conversions.ToString(95)));
+                    Engines1.txt_album.Value = Conversions.ToDecimal(AppHelpers.Settings.GetValue(ResourceStrings.BRKM4ed8Br(4724), Conversions.ToString(95)));
+                    Engines1.chkSameName1.Checked = Conversions.ToBoolean(AppHelpers.Settings.GetValue(ResourceStrings.BRKM4ed8Br(4728), Conversions.ToString(false)));
+                    Engines1.chkSameExt1.Checked = Conversions.ToBoolean(AppHelpers.Settings.GetValue(ResourceStrings.BRKM4ed8Br(588), Conversions.ToString(false)));
+                    Engines1.chkSameDt1.Checked = Conversions.ToBoolean(AppHelpers.Settings.GetValue(ResourceStrings.BRKM4ed8Br(4732), Conversions.ToString(false)));
+                    Engines1.chkSameName2.Checked = Conversions.ToBoolean(AppHelpers.Settings.GetValue(ResourceStrings.BRKM4ed8Br(4736), Conversions.ToString(true)));
+                    Engines1.chkSameExt2.Checked = Conversions.ToBoolean(AppHelpers.Settings.GetValue(ResourceStrings.BRKM4ed8Br(552), Conversions.ToString(true)));
+                    Engines1.chkSameSize2.Checked = Conversions.ToBoolean(AppHelpers.Settings.GetValue(ResourceStrings.BRKM4ed8Br(560), Conversions.ToString(true)));
+                    Engines1.chkSameDt2.Checked = Conversions.ToBoolean(AppHelpers.Settings.GetValue(ResourceStrings.BRKM4ed8Br(4740), Conversions.ToString(true)));
+                    Engines1.chkSameName3.Checked = Conversions.ToBoolean(AppHelpers.Settings.GetValue(ResourceStrings.BRKM4ed8Br(4744), Conversions.ToString(true)));
+                    Engines1.chkSameExt3.Checked = Conversions.ToBoolean(AppHelpers.Settings.GetValue(ResourceStrings.BRKM4ed8Br(712), Conversions.ToString(true)));
+                    Engines1.chkSameDT3.Checked = Conversions.ToBoolean(AppHelpers.Settings.GetValue(ResourceStrings.BRKM4ed8Br(724), Conversions.ToString(true)));
+                    Engines1.chkCache3.Checked = Conversions.ToBoolean(AppHelpers.Settings.GetValue(ResourceStrings.BRKM4ed8Br(4748), Conversions.ToString(true)));
+                    Engines1.chkEmails.Checked = Conversions.ToBoolean(AppHelpers.Settings.GetValue(ResourceStrings.BRKM4ed8Br(676), Conversions.ToString(true)));
+                    Engines1.chkContacts.Checked = Conversions.ToBoolean(AppHelpers.Settings.GetValue(ResourceStrings.BRKM4ed8Br(684), Conversions.ToString(false)));
+                    Engines1.chkTitle.Checked = Conversions.ToBoolean(AppHelpers.Settings.GetValue(ResourceStrings.BRKM4ed8Br(624), Conversions.ToString(true)));
+                    Engines1.chkArtist.Checked = Conversions.ToBoolean(AppHelpers.Settings.GetValue(ResourceStrings.BRKM4ed8Br(632), Conversions.ToString(true)));
+                    Engines1.chkAlbum.Checked = Conversions.ToBoolean(AppHelpers.Settings.GetValue(ResourceStrings.BRKM4ed8Br(648), Conversions.ToString(true)));
+                    Engines1.chkIgnoreID3.Checked = Conversions.ToBoolean(AppHelpers.Settings.GetValue(ResourceStrings.BRKM4ed8Br(640), Conversions.ToString(false)));
+                    Engines1.chkFolderName.Checked = Conversions.ToBoolean(AppHelpers.Settings.GetValue(ResourceStrings.BRKM4ed8Br(692), Conversions.ToString(true)));
+                    Engines1.chkFolderSize.Checked = Conversions.ToBoolean(AppHelpers.Settings.GetValue(ResourceStrings.BRKM4ed8Br(700), Conversions.ToString(true)));
+                    txtFileMask.Text = AppHelpers.Settings.GetValue(ResourceStrings.BRKM4ed8Br(4284), ResourceStrings.BRKM4ed8Br(4232));
+                    txtDate1.Value = Conversions.ToDate(AppHelpers.Settings.GetValue(ResourceStrings.BRKM4ed8Br(4308), Conversions.ToString(DateAndTime.Now)));
+                    txtDate2.Value = Conversions.ToDate(AppHelpers.Settings.GetValue(ResourceStrings.BRKM4ed8Br(4332), Conversions.ToString(DateAndTime.Now)));
+                    txtSize1.Text = AppHelpers.Settings.GetValue(ResourceStrings.BRKM4ed8Br(4312), "");
+                    txtSize2.Text = AppHelpers.Settings.GetValue(ResourceStrings.BRKM4ed8Br(4336), "");
+                    txtSizeOption.Text = AppHelpers.Settings.GetValue(ResourceStrings.BRKM4ed8Br(4296), ResourceStrings.BRKM4ed8Br(904));
+                    chkDateRange.Checked = Conversions.ToBoolean(AppHelpers.Settings.GetValue(ResourceStrings.BRKM4ed8Br(4752), Conversions.ToString(false)));
+                    chkSizeRange.Checked = Conversions.ToBoolean(AppHelpers.Settings.GetValue(ResourceStrings.BRKM4ed8Br(4756), Conversions.ToString(false)));
+                    chkHidden.Checked = Conversions.ToBoolean(AppHelpers.Settings.GetValue(ResourceStrings.BRKM4ed8Br(4288), Conversions.ToString(false)));
+                    chkSysFiles.Checked = Conversions.ToBoolean(AppHelpers.Settings.GetValue(ResourceStrings.BRKM4ed8Br(4316), Conversions.ToString(true)));
+                    chkSysFolders.Checked = Conversions.ToBoolean(AppHelpers.Settings.GetValue(ResourceStrings.BRKM4ed8Br(4340), Conversions.ToString(true)));
+                    mBeep.Checked = Conversions.ToBoolean(AppHelpers.Settings.GetValue(ResourceStrings.BRKM4ed8Br(3764), Conversions.ToString(true)));
+                    string viewSize = AppHelpers.Settings.GetValue(ResourceStrings.BRKM4ed8Br(3668), ResourceStrings.BRKM4ed8Br(3680));
                     if (viewSize == ResourceStrings.BRKM4ed8Br(3680)) {
                         mSmall.PerformClick();
                     } else if (viewSize == ResourceStrings.BRKM4ed8Br(3688)) {
@@ -138,7 +138,7 @@ namespace DuplicateFinder {
                 } catch (Exception ex) {
                     ProjectData.SetProjectError(ex);
                     EvgvGkXsg2(ResourceStrings.BRKM4ed8Br(24));
-                    AppHelpers.Y1rbIr64ch(ex.Message, AppHelpers.MessageOptions.None, ResourceStrings.BRKM4ed8Br(4760), false, "");
+                    AppHelpers.ShowMessage(ex.Message, AppHelpers.MessageOptions.None, ResourceStrings.BRKM4ed8Br(4760), false, "");
                     ProjectData.ClearProjectError();
                 }
                 txtDate1.Enabled = chkDateRange.Checked;
@@ -147,8 +147,8 @@ namespace DuplicateFinder {
                 txtSize2.Enabled = chkSizeRange.Checked;
                 txtSizeOption.Enabled = chkSizeRange.Checked;
                 try {
-                    Exclusion1.ExlcusionList = AppHelpers.bUgSJhjhOy.f71LcXLNCY(ResourceStrings.BRKM4ed8Br(4764), "");
-                    ProtectList.Paths = AppHelpers.bUgSJhjhOy.f71LcXLNCY(ResourceStrings.BRKM4ed8Br(4388), "");
+                    Exclusion1.ExlcusionList = AppHelpers.Settings.GetValue(ResourceStrings.BRKM4ed8Br(4764), "");
+                    ProtectList.Paths = AppHelpers.Settings.GetValue(ResourceStrings.BRKM4ed8Br(4388), "");
                 } catch (Exception ex) {
                     ProjectData.SetProjectError(ex);
                     ProjectData.ClearProjectError();
@@ -178,7 +178,7 @@ namespace DuplicateFinder {
                 TabControl2.TabPages.RemoveByKey(ResourceStrings.BRKM4ed8Br(4180));
                 optionsTab = TabControl2.TabPages[ResourceStrings.BRKM4ed8Br(4168)];
                 TabControl2.TabPages.RemoveByKey(ResourceStrings.BRKM4ed8Br(4168));
-                m_preview.Checked = Conversions.ToBoolean(AppHelpers.bUgSJhjhOy.f71LcXLNCY(ResourceStrings.BRKM4ed8Br(4412), ResourceStrings.BRKM4ed8Br(4804)));
+                m_preview.Checked = Conversions.ToBoolean(AppHelpers.Settings.GetValue(ResourceStrings.BRKM4ed8Br(4412), ResourceStrings.BRKM4ed8Br(4804)));
                 lnkPreview.Visible = !m_preview.Checked;
                 lst_preview.Visible = m_preview.Checked;
                 TopMost = m_AlwaysOnTop.Checked;

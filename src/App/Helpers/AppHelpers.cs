@@ -173,7 +173,5 @@ namespace App.Helpers
 		{
 			return MessageBox.Show(text, caption, MessageBoxButtons.OK, options == MessageOptions.Information ? MessageBoxIcon.Information : MessageBoxIcon.None);
 		}
-
-		internal static DialogResult Y1rbIr64ch(string text, MessageOptions options, string caption, bool unusedFlag, string unusedText) => ShowMessage(text, options, caption, unusedFlag, unusedText);
 	}
 }

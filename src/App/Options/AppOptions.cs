@@ -56,8 +56,6 @@ namespace App.Options
 			new XDocument(new XElement("options", values.Select(v => new XElement("item", new XAttribute("key", v.Key), v.Value)))).Save(fileName);
 		}
 
-		internal void h8cLiShMH8(string file, bool startEmpty) => Load(file, startEmpty);
-
 		internal string f71LcXLNCY(string key, string defaultValue) => GetValue(key, defaultValue);
 
 		internal void JshLn5SRjs(string key, string value) => SetValue(key, value);
