@@ -187,7 +187,7 @@ namespace DuplicateFinder
 					AppHelpers.FileEntries.TrimExcess();
 					AppHelpers.GroupEntries.Clear();
 					AppHelpers.GroupEntries.TrimExcess();
-					AppHelpers.ResultTable.Rows.Clear();
+					AppHelpers.ErrorTable.Rows.Clear();
 					CtlGridView1.DataGridView1.DataSource = null;
 					lblCal.Text = "";
 					cancelRequested2 = false;

@@ -182,7 +182,7 @@ namespace DuplicateFinder
         {
             AppHelpers.Results.Clear();
             AppHelpers.DuplicateFolders.Clear();
-            AppHelpers.ResultTable.Rows.Clear();
+            AppHelpers.ErrorTable.Rows.Clear();
             CtlGridView1.DataGridView1.DataSource = null;
             CtlGridView1.UpdateView();
             lst_preview.Clear();

@@ -153,13 +153,13 @@ namespace DuplicateFinder {
                     ProjectData.SetProjectError(ex);
                     ProjectData.ClearProjectError();
                 }
-                AppHelpers.grISTggfFr = new DataTable();
-                AppHelpers.grISTggfFr.Columns.Add(ResourceStrings.BRKM4ed8Br(4768), typeof(string));
-                AppHelpers.grISTggfFr.Columns.Add(ResourceStrings.BRKM4ed8Br(4772), typeof(string));
-                AppHelpers.grISTggfFr.Columns.Add(ResourceStrings.BRKM4ed8Br(4776), typeof(string));
-                AppHelpers.grISTggfFr.Columns.Add(ResourceStrings.BRKM4ed8Br(4780), typeof(string));
-                AppHelpers.grISTggfFr.Columns.Add(ResourceStrings.BRKM4ed8Br(4784), typeof(string));
-                dgvErrors.DataSource = AppHelpers.grISTggfFr;
+                AppHelpers.ErrorTable = new DataTable();
+                AppHelpers.ErrorTable.Columns.Add(ResourceStrings.BRKM4ed8Br(4768), typeof(string));
+                AppHelpers.ErrorTable.Columns.Add(ResourceStrings.BRKM4ed8Br(4772), typeof(string));
+                AppHelpers.ErrorTable.Columns.Add(ResourceStrings.BRKM4ed8Br(4776), typeof(string));
+                AppHelpers.ErrorTable.Columns.Add(ResourceStrings.BRKM4ed8Br(4780), typeof(string));
+                AppHelpers.ErrorTable.Columns.Add(ResourceStrings.BRKM4ed8Br(4784), typeof(string));
+                dgvErrors.DataSource = AppHelpers.ErrorTable;
                 dgvErrors.Columns[0].HeaderText = ResourceStrings.BRKM4ed8Br(836);
                 dgvErrors.Columns[0].Width = 120;
                 dgvErrors.Columns[1].HeaderText = ResourceStrings.BRKM4ed8Br(4788);

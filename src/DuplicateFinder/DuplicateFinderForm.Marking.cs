@@ -28,7 +28,7 @@ namespace DuplicateFinder
 		{
 			ShowMarkedCount();
 			// Load takes the errors tab away; it comes back once an error is logged.
-			if (AppHelpers.grISTggfFr.Rows.Count > 0 && !TabControl2.TabPages.Contains(sessionTab))
+			if (AppHelpers.ErrorTable.Rows.Count > 0 && !TabControl2.TabPages.Contains(sessionTab))
 			{
 				TabControl2.TabPages.Add(sessionTab);
 			}

@@ -138,8 +138,8 @@ namespace DuplicateFinder
 		private void SaveErrorsFile(string path)
 		{
 			List<string> lines = new List<string>();
-			lines.Add(string.Join("\t", AppHelpers.grISTggfFr.Columns.Cast<DataColumn>().Select(column => column.ColumnName)));
-			foreach (DataRow row in AppHelpers.grISTggfFr.Rows)
+			lines.Add(string.Join("\t", AppHelpers.ErrorTable.Columns.Cast<DataColumn>().Select(column => column.ColumnName)));
+			foreach (DataRow row in AppHelpers.ErrorTable.Rows)
 			{
 				lines.Add(string.Join("\t", row.ItemArray.Select(Conversions.ToString)));
 			}

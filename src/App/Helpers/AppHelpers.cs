@@ -40,7 +40,7 @@ namespace App.Helpers
 
 		internal static AppOptions Settings = new AppOptions();
 		internal static AppOptions Language = new AppOptions();
-		internal static DataTable grISTggfFr = new DataTable();
+		internal static DataTable ErrorTable = new DataTable();
 		internal static List<FileEntry> Results = new List<FileEntry>();
 		internal static List<FolderItem> DuplicateFolders = new List<FolderItem>();
 		internal static ScanMode CurrentMode;
@@ -49,7 +49,6 @@ namespace App.Helpers
 		internal static bool UseProtectList = true;
 
 		internal static AppOptions bUgSJhjhOy => Settings;
-		internal static DataTable ResultTable => grISTggfFr;
 		internal static List<FileEntry> DuplicateFiles => Results;
 		internal static List<FileEntry> Duplicates => Results;
 		internal static List<FileEntry> DuplicateList => Results;
@@ -160,11 +159,11 @@ namespace App.Helpers
 		/// <summary>Adds a row to the error table that the errors tab shows.</summary>
 		internal static void LogError(string caption, string message, string path)
 		{
-			lock (grISTggfFr)
+			lock (ErrorTable)
 			{
-				if (grISTggfFr.Columns.Count >= 5)
+				if (ErrorTable.Columns.Count >= 5)
 				{
-					grISTggfFr.Rows.Add(Conversions.ToString(DateAndTime.Now), caption, path, Path.GetFileName(path), message);
+					ErrorTable.Rows.Add(Conversions.ToString(DateAndTime.Now), caption, path, Path.GetFileName(path), message);
 				}
 			}
 		}
