@@ -71,7 +71,7 @@ namespace DuplicateFinder
                             }
                         }
                     }
-                    AppHelpers.DuplicateFiles.Add(item);
+                    AppHelpers.Results.Add(item);
                     if (flag)
                     {
                         flag = false;

@@ -117,12 +117,12 @@ namespace DuplicateFinder
                             break;
                         }
 
-                        // Files reach the Duplicates list and the totals only when the stored key
+                        // Files reach the Results list and the totals only when the stored key
                         // equals the key derived from the two stored parts and the machine id.
                         // Otherwise groups are still numbered but nothing is added.
                         if (Operators.CompareString(storedKey, expectedKey, false) == 0)
                         {
-                            AppHelpers.Duplicates.Add(item);
+                            AppHelpers.Results.Add(item);
 
                             // The first file of each hash group is skipped, so DuplicateCount and
                             // DuplicateBytes count only extra copies. A group of three 10-byte

@@ -80,7 +80,7 @@ namespace DuplicateFinder
                         {
                             rs.Grp = GroupIndex;
 
-                            if ( AppHelpers.IsProtectionLocked )
+                            if ( AppHelpers.UseProtectList )
                             {
                                 foreach ( string fld in this.ProtectList.GetPaths )
                                 {
@@ -92,7 +92,7 @@ namespace DuplicateFinder
                                 }
                             }
 
-                            AppHelpers.DuplicateFiles.Add(rs);
+                            AppHelpers.Results.Add(rs);
 
                             if ( IsBase )
                             {

@@ -183,10 +183,10 @@ namespace DuplicateFinder
 					ImageList1.Images.Clear();
 					stopwatch.Restart();
 					vTimer.Enabled = true;
-					AppHelpers.FileEntries.Clear();
-					AppHelpers.FileEntries.TrimExcess();
-					AppHelpers.GroupEntries.Clear();
-					AppHelpers.GroupEntries.TrimExcess();
+					AppHelpers.Results.Clear();
+					AppHelpers.Results.TrimExcess();
+					AppHelpers.DuplicateFolders.Clear();
+					AppHelpers.DuplicateFolders.TrimExcess();
 					AppHelpers.ErrorTable.Rows.Clear();
 					CtlGridView1.DataGridView1.DataSource = null;
 					lblCal.Text = "";

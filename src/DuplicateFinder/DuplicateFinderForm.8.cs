@@ -155,7 +155,7 @@ namespace DuplicateFinder
                         }
                         if (Operators.CompareString(licenseKey, expectedKey, false) == 0)
                         {
-                            AppHelpers.DuplicateFiles.Add(entry);
+                            AppHelpers.Results.Add(entry);
                             if (isFirst)
                             {
                                 isFirst = false;

@@ -126,7 +126,7 @@ namespace DuplicateFinder
 
                                 if (Microsoft.VisualBasic.CompilerServices.Operators.CompareString(storedKey, expectedKey, false) == 0)
                                 {
-                                    AppHelpers.DuplicateList.Add(System.Linq.Enumerable.ElementAtOrDefault(sorted, index));
+                                    AppHelpers.Results.Add(System.Linq.Enumerable.ElementAtOrDefault(sorted, index));
                                     if (firstInGroup)
                                     {
                                         firstInGroup = false;

@@ -49,12 +49,6 @@ namespace App.Helpers
 		internal static bool UseProtectList = true;
 
 		internal static AppOptions bUgSJhjhOy => Settings;
-		internal static List<FileEntry> DuplicateFiles => Results;
-		internal static List<FileEntry> Duplicates => Results;
-		internal static List<FileEntry> DuplicateList => Results;
-		internal static List<FileEntry> FileEntries => Results;
-		internal static List<FolderItem> GroupEntries => DuplicateFolders;
-		internal static bool IsProtectionLocked => UseProtectList;
 
 		internal static string FormatSize(long bytes)
 		{
