@@ -136,7 +136,7 @@ namespace DuplicateFinder
             }
             else
             {
-                lbl_tsStatus2.Text = string.Format(ResourceStrings.GetString(4844), vScans.TotalFiles, DuplicateCount, AppHelpers.FormatSize(DuplicateBytes));
+                lbl_tsStatus2.Text = string.Format(ResourceStrings.GetString(4844), vScans.FileCount, DuplicateCount, AppHelpers.FormatSize(DuplicateBytes));
                 mDelete.Tag = ResourceStrings.GetString(820);
             }
             CtlGridView1.DataGridView1.DataSource = new SortableList<FileEntry>(AppHelpers.Results);
@@ -194,14 +194,14 @@ namespace DuplicateFinder
                 return;
             }
             List<FileEntry> emptyFiles = vScans.Files
-                .GroupBy((FileEntry s) => s.FileLength)
+                .GroupBy((FileEntry s) => s.FileSize)
                 .Where((IGrouping<long, FileEntry> g) => g.Key == 0 && g.Count() > 1)
                 .SelectMany((IGrouping<long, FileEntry> g) => g)
                 .OrderBy((FileEntry s) => s.FullPath)
                 .ToList();
             AppHelpers.Results.AddRange(emptyFiles);
             var sizeGroups = vScans.Files
-                .GroupBy((FileEntry s) => s.FileLength, (long key, IEnumerable<FileEntry> group) => new { FileLength = key, Group = group })
+                .GroupBy((FileEntry s) => s.FileSize, (long key, IEnumerable<FileEntry> group) => new { FileLength = key, Group = group })
                 .Where(g => g.FileLength > 0 && g.Group.Count() > 1);
             int hashed = 0;
             foreach (var item in sizeGroups)
@@ -216,7 +216,7 @@ namespace DuplicateFinder
                     checked
                     {
                         hashed++;
-                        statusText = ResourceStrings.GetString(4852) + Conversions.ToString(hashed) + ResourceStrings.GetString(4856) + Conversions.ToString(vScans.TotalFiles) + ResourceStrings.GetString(4860) + string.Format(ResourceStrings.GetString(4864), (double)hashed / (double)vScans.TotalFiles * 100.0);
+                        statusText = ResourceStrings.GetString(4852) + Conversions.ToString(hashed) + ResourceStrings.GetString(4856) + Conversions.ToString(vScans.FileCount) + ResourceStrings.GetString(4860) + string.Format(ResourceStrings.GetString(4864), (double)hashed / (double)vScans.FileCount * 100.0);
                     }
                 }
                 List<FileEntry> duplicates = item.Group
@@ -232,7 +232,7 @@ namespace DuplicateFinder
             // Each hash group (the empty files first) gets its number, and the files in protected
             // folders are protected, as in the other engines.
             int groupNumber = 0;
-            foreach (var group in AppHelpers.Results.GroupBy((FileEntry s) => new { s.FileLength, s.Hash }))
+            foreach (var group in AppHelpers.Results.GroupBy((FileEntry s) => new { s.FileSize, s.Hash }))
             {
                 groupNumber++;
                 foreach (FileEntry entry in group)
@@ -244,7 +244,7 @@ namespace DuplicateFinder
                     }
                 }
             }
-            DuplicateBytes = AppHelpers.Results.Sum((FileEntry s) => s.FileLength);
+            DuplicateBytes = AppHelpers.Results.Sum((FileEntry s) => s.FileSize);
         }
     }
 }

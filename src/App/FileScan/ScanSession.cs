@@ -51,8 +51,6 @@ namespace App.FileScan
 		private SynchronizationContext context;
 		private readonly HashSet<string> scannedFolders = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
 
-		internal int TotalFiles => FileCount;
-
 		internal void Start()
 		{
 			context = SynchronizationContext.Current;

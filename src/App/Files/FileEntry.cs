@@ -32,7 +32,5 @@ namespace App.Files
 		public string Genre { get; set; }
 		public string Length { get; set; }
 		public string Bitrate { get; set; }
-
-		public long FileLength { get => FileSize; set => FileSize = value; }
 	}
 }
