@@ -50,14 +50,14 @@ namespace DuplicateFinder.Tests
 
 				harness.Form.tMarking.DropDown = harness.Form.MarkFolder; // as a folder scan leaves it
 				harness.Form.tDelete.Visible = false;
-				Call(harness.Form, "TfN0sK9BDC", results);
+				Call(harness.Form, "LoadResultsFile", results);
 				Assert.Equal(saved, Rows());
 				Assert.Equal(4, ((System.Collections.IList)harness.Form.CtlGridView1.DataGridView1.DataSource).Count);
 				Assert.Same(harness.Form.MarkMenu, harness.Form.tMarking.DropDown);
 				Assert.True(harness.Form.tDelete.Available);
 
 				string other = harness.Files.Write("other" + ResourceStrings.GetString(4668), "not results");
-				Call(harness.Form, "TfN0sK9BDC", other);
+				Call(harness.Form, "LoadResultsFile", other);
 				FormHarness.Pump(300);
 				Assert.Contains(harness.Dialogs, d => d.Contains("is not a results file."));
 				Assert.Equal(saved, Rows());

@@ -29,7 +29,7 @@ namespace DuplicateFinder {
                         string argument = Interaction.Command().ToString().Replace(ResourceStrings.BRKM4ed8Br(528), "").Trim();
                         bool isLoadFile = argument.EndsWith(ResourceStrings.BRKM4ed8Br(4668), StringComparison.OrdinalIgnoreCase);
                         if (isLoadFile) {
-                            TfN0sK9BDC(argument);
+                            LoadResultsFile(argument);
                         } else {
                             bool isSaveFile = argument.EndsWith(ResourceStrings.BRKM4ed8Br(4672), StringComparison.OrdinalIgnoreCase);
                             if (isSaveFile) {

@@ -37,7 +37,7 @@ namespace DuplicateFinder
 			{
 				if (dialog.ShowDialog(this) == DialogResult.OK)
 				{
-					TfN0sK9BDC(dialog.FileName);
+					LoadResultsFile(dialog.FileName);
 				}
 			}
 		}
@@ -215,7 +215,7 @@ namespace DuplicateFinder
 		}
 
 		/// <summary>Loads a results file saved by SaveResultsFile into the grid; any other file is refused.</summary>
-		private void TfN0sK9BDC(string path)
+		private void LoadResultsFile(string path)
 		{
 			XDocument document;
 			AppHelpers.ScanMode mode = AppHelpers.ScanMode.CompareSearch;
