@@ -14,7 +14,7 @@ namespace DuplicateFinder
 		{
 			AppHost.MyServices.Forms.frmActivation.ShowDialog(this);
 			AppHost.MyServices.Forms.frmActivation.Close();
-			FbjSmppDql();
+			ShowActivationState();
 		}
 
 		private void HandleBuyNowClick(object sender, EventArgs e)

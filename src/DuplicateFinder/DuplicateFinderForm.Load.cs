@@ -20,7 +20,7 @@ namespace DuplicateFinder {
                     AppHost.MyServices.Forms.frmSelLang.Close();
                 }
                 CacheKeyParts.dWDLM18wSU = CacheKeyParts.sOoL8sBwoZ();
-                FbjSmppDql();
+                ShowActivationState();
                 bool noCommandLine = Interaction.Command().ToString() == "";
                 if (noCommandLine) {
                     PathList.Paths = AppHelpers.bUgSJhjhOy.f71LcXLNCY(ResourceStrings.BRKM4ed8Br(4212), "");

@@ -145,7 +145,7 @@ namespace DuplicateFinder
 		}
 
 		/// <summary>Shows the activation state: the activate and buy items and the activate label only while unlicensed.</summary>
-		private void FbjSmppDql()
+		private void ShowActivationState()
 		{
 			m_Activate.Visible = !CacheKeyParts.IsActivated;
 			m_BuyNow.Visible = !CacheKeyParts.IsActivated;
