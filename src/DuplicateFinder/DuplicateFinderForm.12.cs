@@ -112,14 +112,14 @@ namespace DuplicateFinder
             }
         }
 
-        private string ComputeFileHash(string e)
+        private string ComputeFileHash(string path)
         {
-            return AppHelpers.ComputeFileHash(e);
+            return AppHelpers.ComputeFileHash(path);
         }
 
-        private void UpdateStatus2(ref string e)
+        private void UpdateStatus2(ref string message)
         {
-            statusText = e;
+            statusText = message;
             summaryText = string.Format(MessageStringsKit.ResourceStrings.GetString(4940), vFTracker.FolderList.Count);
             lblTime.Text = string.Format(MessageStringsKit.ResourceStrings.GetString(4828), stopwatch.Elapsed.TotalHours, stopwatch.Elapsed.Minutes, stopwatch.Elapsed.Seconds);
         }
@@ -129,20 +129,20 @@ namespace DuplicateFinder
             bwFolder.RunWorkerAsync();
         }
 
-        private long GetDirectorySize(string e, bool i = true)
+        private long GetDirectorySize(string path, bool includeSubfolders = true)
         {
             long s = 0;
 
             try
             {
-                var di = new DirectoryInfo(e);
+                var di = new DirectoryInfo(path);
 
                 foreach ( var f in di.GetFiles() )
                 {
                     s += f.Length;
                 }
 
-                if ( i )
+                if ( includeSubfolders )
                 {
                     foreach ( var d in di.GetDirectories() )
                     {
@@ -152,13 +152,13 @@ namespace DuplicateFinder
             }
             catch ( Exception ex )
             {
-                AppHelpers.LogError(MessageStringsKit.ResourceStrings.GetString(4944), ex.Message, e);
+                AppHelpers.LogError(MessageStringsKit.ResourceStrings.GetString(4944), ex.Message, path);
             }
 
             return s;
         }
 
-        private void OnFolderScanDoWork(object e, System.ComponentModel.DoWorkEventArgs i)
+        private void OnFolderScanDoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
         {
             int _Group;
             int _Count = 0;

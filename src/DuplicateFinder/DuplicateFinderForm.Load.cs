@@ -10,7 +10,7 @@ using ResourceStrings = MessageStringsKit.ResourceStrings;
 
 namespace DuplicateFinder {
     public partial class DuplicateFinderForm : BaseFormsKit.BaseForm {
-        private void DuplicateFinderForm_Load(object e, EventArgs i) {
+        private void DuplicateFinderForm_Load(object sender, EventArgs e) {
             if (ResourceStrings.Wi2M2aO2cy(536)) {
                 lblVersion.Text = ResourceStrings.BRKM4ed8Br(4660) + Application.ProductVersion;
                 AppHelpers.bUgSJhjhOy.h8cLiShMH8(ResourceStrings.BRKM4ed8Br(4664), false);

@@ -720,6 +720,6 @@ namespace DuplicateFinder
 		/// the same character set.
 		/// </summary>
 		[DllImport("shell32.dll", EntryPoint = "ShellExecuteEx", CharSet=CharSet.Auto, SetLastError=true)]
-		private static extern int ShellExecuteEx(DuplicateFinderForm.ShellExecuteInfo p0);
+		private static extern int ShellExecuteEx(DuplicateFinderForm.ShellExecuteInfo info);
 	}
 }
