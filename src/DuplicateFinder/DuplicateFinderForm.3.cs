@@ -12,8 +12,7 @@ namespace DuplicateFinder
             {
                 // The getter only reads the backing field, so reads take no lock and may see the
                 // value from before a concurrent set.
-                global::System.Windows.Forms.MenuStrip e = this.mainMenu;
-                return e;
+                return this.mainMenu;
             }
             // Synchronized on an instance member locks on this form for the whole setter. Two
             // concurrent assignments cannot interleave the detach, swap and attach steps. Any
@@ -29,8 +28,7 @@ namespace DuplicateFinder
         {
             get
             {
-                global::System.Windows.Forms.ToolStripMenuItem e = this.fileMenu;
-                return e;
+                return this.fileMenu;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
@@ -43,8 +41,7 @@ namespace DuplicateFinder
         {
             get
             {
-                global::System.Windows.Forms.ToolStripMenuItem e = this.newSessionMenu;
-                return e;
+                return this.newSessionMenu;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
@@ -77,8 +74,7 @@ namespace DuplicateFinder
         {
             get
             {
-                global::System.Windows.Forms.ToolStripMenuItem e = this.saveResultMenu;
-                return e;
+                return this.saveResultMenu;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
@@ -105,8 +101,7 @@ namespace DuplicateFinder
         {
             get
             {
-                global::System.Windows.Forms.ToolStripMenuItem e = this.loadResultMenu;
-                return e;
+                return this.loadResultMenu;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
@@ -135,8 +130,7 @@ namespace DuplicateFinder
         {
             get
             {
-                global::System.Windows.Forms.ToolStripSeparator e = this.fileMenuSeparator1;
-                return e;
+                return this.fileMenuSeparator1;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
@@ -149,8 +143,7 @@ namespace DuplicateFinder
         {
             get
             {
-                global::System.Windows.Forms.ToolStripMenuItem e = this.exportMenu;
-                return e;
+                return this.exportMenu;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
@@ -176,8 +169,7 @@ namespace DuplicateFinder
         {
             get
             {
-                global::System.Windows.Forms.ToolStripSeparator e = this.fileMenuSeparator2;
-                return e;
+                return this.fileMenuSeparator2;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
@@ -190,8 +182,7 @@ namespace DuplicateFinder
         {
             get
             {
-                global::System.Windows.Forms.ToolStripMenuItem e = this.closeMenu;
-                return e;
+                return this.closeMenu;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
@@ -217,8 +208,7 @@ namespace DuplicateFinder
         {
             get
             {
-                global::System.Windows.Forms.ToolStripMenuItem e = this.actionMenu;
-                return e;
+                return this.actionMenu;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
@@ -245,8 +235,7 @@ namespace DuplicateFinder
         {
             get
             {
-                global::System.Windows.Forms.ToolStripMenuItem e = this.viewMenu;
-                return e;
+                return this.viewMenu;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
@@ -259,8 +248,7 @@ namespace DuplicateFinder
         {
             get
             {
-                global::System.Windows.Forms.ToolStripMenuItem e = this.languageMenu;
-                return e;
+                return this.languageMenu;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
@@ -286,8 +274,7 @@ namespace DuplicateFinder
         {
             get
             {
-                global::System.Windows.Forms.ToolStripSeparator e = this.viewMenuSeparator1;
-                return e;
+                return this.viewMenuSeparator1;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
@@ -300,8 +287,7 @@ namespace DuplicateFinder
         {
             get
             {
-                global::System.Windows.Forms.ToolStripMenuItem e = this.previewMenu;
-                return e;
+                return this.previewMenu;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
@@ -326,8 +312,7 @@ namespace DuplicateFinder
         {
             get
             {
-                global::System.Windows.Forms.ToolStripMenuItem e = this.fileSizeFormatMenu;
-                return e;
+                return this.fileSizeFormatMenu;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
@@ -342,8 +327,7 @@ namespace DuplicateFinder
         {
             get
             {
-                global::System.Windows.Forms.ToolStripMenuItem e = this.automaticSizeMenu;
-                return e;
+                return this.automaticSizeMenu;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
@@ -369,8 +353,7 @@ namespace DuplicateFinder
         {
             get
             {
-                global::System.Windows.Forms.ToolStripSeparator e = this.viewMenuSeparator2;
-                return e;
+                return this.viewMenuSeparator2;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
@@ -383,8 +366,7 @@ namespace DuplicateFinder
         {
             get
             {
-                global::System.Windows.Forms.ToolStripMenuItem e = this.showInGbMenu;
-                return e;
+                return this.showInGbMenu;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
@@ -409,8 +391,7 @@ namespace DuplicateFinder
         {
             get
             {
-                global::System.Windows.Forms.ToolStripMenuItem e = this.showInMbMenu;
-                return e;
+                return this.showInMbMenu;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
@@ -435,8 +416,7 @@ namespace DuplicateFinder
         {
             get
             {
-                global::System.Windows.Forms.ToolStripMenuItem e = this.showInKbMenu;
-                return e;
+                return this.showInKbMenu;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
@@ -461,8 +441,7 @@ namespace DuplicateFinder
         {
             get
             {
-                global::System.Windows.Forms.ToolStripMenuItem e = this.showInBytesMenu;
-                return e;
+                return this.showInBytesMenu;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
@@ -487,8 +466,7 @@ namespace DuplicateFinder
         {
             get
             {
-                global::System.Windows.Forms.ToolStripSeparator e = this.viewMenuSeparator3;
-                return e;
+                return this.viewMenuSeparator3;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
@@ -501,8 +479,7 @@ namespace DuplicateFinder
         {
             get
             {
-                global::System.Windows.Forms.ToolStripMenuItem e = this.alwaysOnTopMenu;
-                return e;
+                return this.alwaysOnTopMenu;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
@@ -529,8 +506,7 @@ namespace DuplicateFinder
         {
             get
             {
-                global::System.Windows.Forms.ToolStripMenuItem e = this.helpMenu;
-                return e;
+                return this.helpMenu;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
@@ -545,8 +521,7 @@ namespace DuplicateFinder
         {
             get
             {
-                global::System.Windows.Forms.ToolStripMenuItem e = this.activateMenu;
-                return e;
+                return this.activateMenu;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
@@ -572,8 +547,7 @@ namespace DuplicateFinder
         {
             get
             {
-                global::System.Windows.Forms.ToolStripMenuItem e = this.buyNowMenu;
-                return e;
+                return this.buyNowMenu;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
@@ -598,8 +572,7 @@ namespace DuplicateFinder
         {
             get
             {
-                global::System.Windows.Forms.ToolStripSeparator e = this.buyNowSeparator;
-                return e;
+                return this.buyNowSeparator;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
@@ -612,8 +585,7 @@ namespace DuplicateFinder
         {
             get
             {
-                global::System.Windows.Forms.ToolStripMenuItem e = this.onlineHelpMenu;
-                return e;
+                return this.onlineHelpMenu;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
@@ -638,8 +610,7 @@ namespace DuplicateFinder
         {
             get
             {
-                global::System.Windows.Forms.ToolStripMenuItem e = this.faqMenu;
-                return e;
+                return this.faqMenu;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
@@ -664,8 +635,7 @@ namespace DuplicateFinder
         {
             get
             {
-                global::System.Windows.Forms.ToolStripSeparator e = this.helpSeparator1;
-                return e;
+                return this.helpSeparator1;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
@@ -678,8 +648,7 @@ namespace DuplicateFinder
         {
             get
             {
-                global::System.Windows.Forms.ToolStripMenuItem e = this.checkUpdateMenu;
-                return e;
+                return this.checkUpdateMenu;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
@@ -704,8 +673,7 @@ namespace DuplicateFinder
         {
             get
             {
-                global::System.Windows.Forms.ToolStripMenuItem e = this.createTicketMenu;
-                return e;
+                return this.createTicketMenu;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
@@ -730,8 +698,7 @@ namespace DuplicateFinder
         {
             get
             {
-                global::System.Windows.Forms.ToolStripSeparator e = this.helpSeparator2;
-                return e;
+                return this.helpSeparator2;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
@@ -744,8 +711,7 @@ namespace DuplicateFinder
         {
             get
             {
-                global::System.Windows.Forms.ToolStripMenuItem e = this.aboutMenu;
-                return e;
+                return this.aboutMenu;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
@@ -770,8 +736,7 @@ namespace DuplicateFinder
         {
             get
             {
-                global::System.Windows.Forms.Panel e = this.bottomPanel;
-                return e;
+                return this.bottomPanel;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
@@ -786,8 +751,7 @@ namespace DuplicateFinder
         {
             get
             {
-                global::System.Windows.Forms.ToolStrip e = this.mainToolStrip;
-                return e;
+                return this.mainToolStrip;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
@@ -800,8 +764,7 @@ namespace DuplicateFinder
         {
             get
             {
-                global::System.Windows.Forms.ToolStripButton e = this.scanButton;
-                return e;
+                return this.scanButton;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
@@ -827,8 +790,7 @@ namespace DuplicateFinder
         {
             get
             {
-                global::System.Windows.Forms.ToolStripButton e = this.cancelButton;
-                return e;
+                return this.cancelButton;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
@@ -854,8 +816,7 @@ namespace DuplicateFinder
         {
             get
             {
-                global::System.Windows.Forms.ToolStripSeparator e = this.toolStripSeparator1;
-                return e;
+                return this.toolStripSeparator1;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
@@ -868,8 +829,7 @@ namespace DuplicateFinder
         {
             get
             {
-                global::System.Windows.Forms.ToolStripDropDownButton e = this.markingDropDown;
-                return e;
+                return this.markingDropDown;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
@@ -896,8 +856,7 @@ namespace DuplicateFinder
         {
             get
             {
-                global::System.Windows.Forms.ToolStripSeparator e = this.toolStripSeparator2;
-                return e;
+                return this.toolStripSeparator2;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
@@ -910,8 +869,7 @@ namespace DuplicateFinder
         {
             get
             {
-                global::System.Windows.Forms.ToolStripButton e = this.moveButton;
-                return e;
+                return this.moveButton;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
@@ -936,8 +894,7 @@ namespace DuplicateFinder
         {
             get
             {
-                global::System.Windows.Forms.ToolStripButton e = this.copyFilesButton;
-                return e;
+                return this.copyFilesButton;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
@@ -962,8 +919,7 @@ namespace DuplicateFinder
         {
             get
             {
-                global::System.Windows.Forms.ToolStripButton e = this.renameButton;
-                return e;
+                return this.renameButton;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
@@ -988,8 +944,7 @@ namespace DuplicateFinder
         {
             get
             {
-                global::System.Windows.Forms.StatusStrip e = this.statusStrip;
-                return e;
+                return this.statusStrip;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
@@ -1002,8 +957,7 @@ namespace DuplicateFinder
         {
             get
             {
-                global::System.Windows.Forms.ToolStripStatusLabel e = this.statusLabel1;
-                return e;
+                return this.statusLabel1;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
