@@ -49,23 +49,23 @@ namespace DuplicateFinder
                 // A fresh delegate still removes the earlier subscription, because .NET delegates
                 // compare equal when they share the same target instance and method. The old item
                 // therefore loses exactly the one handler this setter added.
-                global::System.EventHandler e = new global::System.EventHandler(this.HandleNewSessionClick);
-                global::System.Windows.Forms.ToolStripMenuItem i = this.newSessionMenu;
+                global::System.EventHandler handler = new global::System.EventHandler(this.HandleNewSessionClick);
+                global::System.Windows.Forms.ToolStripMenuItem item = this.newSessionMenu;
                 // A null old value means no item was wired yet, which happens on the first
                 // assignment. Skipping the removal avoids a NullReferenceException.
-                if (i != null)
+                if (item != null)
                 {
-                    i.Click -= e;
+                    item.Click -= handler;
                 }
                 // Detach comes before the field swap, and attach comes after it. Reassigning the
                 // same item therefore leaves exactly one Click subscription, not two. Skipping the
                 // detach would make HandleNewSessionClick run twice per click.
                 this.newSessionMenu = value;
-                i = this.newSessionMenu;
+                item = this.newSessionMenu;
                 // Assigning null unwires the old item and leaves nothing subscribed.
-                if (i != null)
+                if (item != null)
                 {
-                    i.Click += e;
+                    item.Click += handler;
                 }
             }
         }
@@ -82,17 +82,17 @@ namespace DuplicateFinder
                 // Same detach, swap and attach order as the other menu setters.
                 // HandleSaveResultClick stays attached to exactly one item, and a null value just
                 // unwires it.
-                global::System.EventHandler e = new global::System.EventHandler(this.HandleSaveResultClick);
-                global::System.Windows.Forms.ToolStripMenuItem i = this.saveResultMenu;
-                if (i != null)
+                global::System.EventHandler handler = new global::System.EventHandler(this.HandleSaveResultClick);
+                global::System.Windows.Forms.ToolStripMenuItem item = this.saveResultMenu;
+                if (item != null)
                 {
-                    i.Click -= e;
+                    item.Click -= handler;
                 }
                 this.saveResultMenu = value;
-                i = this.saveResultMenu;
-                if (i != null)
+                item = this.saveResultMenu;
+                if (item != null)
                 {
-                    i.Click += e;
+                    item.Click += handler;
                 }
             }
         }
@@ -108,17 +108,17 @@ namespace DuplicateFinder
             {
                 // HandleLoadResultClick follows the same single-subscription rule. Reassigning the
                 // same item does not double the handler.
-                global::System.EventHandler e = new global::System.EventHandler(this.HandleLoadResultClick);
-                global::System.Windows.Forms.ToolStripMenuItem i = this.loadResultMenu;
-                if (i != null)
+                global::System.EventHandler handler = new global::System.EventHandler(this.HandleLoadResultClick);
+                global::System.Windows.Forms.ToolStripMenuItem item = this.loadResultMenu;
+                if (item != null)
                 {
-                    i.Click -= e;
+                    item.Click -= handler;
                 }
                 this.loadResultMenu = value;
-                i = this.loadResultMenu;
-                if (i != null)
+                item = this.loadResultMenu;
+                if (item != null)
                 {
-                    i.Click += e;
+                    item.Click += handler;
                 }
             }
         }
@@ -150,17 +150,17 @@ namespace DuplicateFinder
             {
                 // HandleExportClick moves with the item. The export item that was replaced no
                 // longer triggers an export.
-                global::System.EventHandler e = new global::System.EventHandler(this.HandleExportClick);
-                global::System.Windows.Forms.ToolStripMenuItem i = this.exportMenu;
-                if (i != null)
+                global::System.EventHandler handler = new global::System.EventHandler(this.HandleExportClick);
+                global::System.Windows.Forms.ToolStripMenuItem item = this.exportMenu;
+                if (item != null)
                 {
-                    i.Click -= e;
+                    item.Click -= handler;
                 }
                 this.exportMenu = value;
-                i = this.exportMenu;
-                if (i != null)
+                item = this.exportMenu;
+                if (item != null)
                 {
-                    i.Click += e;
+                    item.Click += handler;
                 }
             }
         }
@@ -189,17 +189,17 @@ namespace DuplicateFinder
             {
                 // HandleCloseClick is detached from the old item before the new one is stored. A
                 // replaced close item can no longer close the form.
-                global::System.EventHandler e = new global::System.EventHandler(this.HandleCloseClick);
-                global::System.Windows.Forms.ToolStripMenuItem i = this.closeMenu;
-                if (i != null)
+                global::System.EventHandler handler = new global::System.EventHandler(this.HandleCloseClick);
+                global::System.Windows.Forms.ToolStripMenuItem item = this.closeMenu;
+                if (item != null)
                 {
-                    i.Click -= e;
+                    item.Click -= handler;
                 }
                 this.closeMenu = value;
-                i = this.closeMenu;
-                if (i != null)
+                item = this.closeMenu;
+                if (item != null)
                 {
-                    i.Click += e;
+                    item.Click += handler;
                 }
             }
         }
@@ -216,17 +216,17 @@ namespace DuplicateFinder
                 // This hooks DropDownOpened, not Click. The handler runs each time the submenu has
                 // been shown, so it sees the menu's current items. The detach and attach order
                 // matches the Click setters.
-                global::System.EventHandler e = new global::System.EventHandler(this.HandleActionDropDownOpened);
-                global::System.Windows.Forms.ToolStripMenuItem i = this.actionMenu;
-                if (i != null)
+                global::System.EventHandler handler = new global::System.EventHandler(this.HandleActionDropDownOpened);
+                global::System.Windows.Forms.ToolStripMenuItem item = this.actionMenu;
+                if (item != null)
                 {
-                    i.DropDownOpened -= e;
+                    item.DropDownOpened -= handler;
                 }
                 this.actionMenu = value;
-                i = this.actionMenu;
-                if (i != null)
+                item = this.actionMenu;
+                if (item != null)
                 {
-                    i.DropDownOpened += e;
+                    item.DropDownOpened += handler;
                 }
             }
         }
@@ -255,17 +255,17 @@ namespace DuplicateFinder
             {
                 // HandleLanguageClick is wired to the parent language item's Click. Clicks on its
                 // submenu entries are not routed here by this setter.
-                global::System.EventHandler e = new global::System.EventHandler(this.HandleLanguageClick);
-                global::System.Windows.Forms.ToolStripMenuItem i = this.languageMenu;
-                if (i != null)
+                global::System.EventHandler handler = new global::System.EventHandler(this.HandleLanguageClick);
+                global::System.Windows.Forms.ToolStripMenuItem item = this.languageMenu;
+                if (item != null)
                 {
-                    i.Click -= e;
+                    item.Click -= handler;
                 }
                 this.languageMenu = value;
-                i = this.languageMenu;
-                if (i != null)
+                item = this.languageMenu;
+                if (item != null)
                 {
-                    i.Click += e;
+                    item.Click += handler;
                 }
             }
         }
@@ -293,17 +293,17 @@ namespace DuplicateFinder
             set
             {
                 // Same single-subscription rule as the other items, with HandlePreviewClick.
-                global::System.EventHandler e = new global::System.EventHandler(this.HandlePreviewClick);
-                global::System.Windows.Forms.ToolStripMenuItem i = this.previewMenu;
-                if (i != null)
+                global::System.EventHandler handler = new global::System.EventHandler(this.HandlePreviewClick);
+                global::System.Windows.Forms.ToolStripMenuItem item = this.previewMenu;
+                if (item != null)
                 {
-                    i.Click -= e;
+                    item.Click -= handler;
                 }
                 this.previewMenu = value;
-                i = this.previewMenu;
-                if (i != null)
+                item = this.previewMenu;
+                if (item != null)
                 {
-                    i.Click += e;
+                    item.Click += handler;
                 }
             }
         }
@@ -334,17 +334,17 @@ namespace DuplicateFinder
             {
                 // HandleAutomaticClick is one of five size-unit handlers, each bound to its own
                 // item. Replacing one item rewires only that choice.
-                global::System.EventHandler e = new global::System.EventHandler(this.HandleAutomaticClick);
-                global::System.Windows.Forms.ToolStripMenuItem i = this.automaticSizeMenu;
-                if (i != null)
+                global::System.EventHandler handler = new global::System.EventHandler(this.HandleAutomaticClick);
+                global::System.Windows.Forms.ToolStripMenuItem item = this.automaticSizeMenu;
+                if (item != null)
                 {
-                    i.Click -= e;
+                    item.Click -= handler;
                 }
                 this.automaticSizeMenu = value;
-                i = this.automaticSizeMenu;
-                if (i != null)
+                item = this.automaticSizeMenu;
+                if (item != null)
                 {
-                    i.Click += e;
+                    item.Click += handler;
                 }
             }
         }
@@ -372,17 +372,17 @@ namespace DuplicateFinder
             set
             {
                 // Same detach, swap and attach order, bound to HandleShowInGbClick.
-                global::System.EventHandler e = new global::System.EventHandler(this.HandleShowInGbClick);
-                global::System.Windows.Forms.ToolStripMenuItem i = this.showInGbMenu;
-                if (i != null)
+                global::System.EventHandler handler = new global::System.EventHandler(this.HandleShowInGbClick);
+                global::System.Windows.Forms.ToolStripMenuItem item = this.showInGbMenu;
+                if (item != null)
                 {
-                    i.Click -= e;
+                    item.Click -= handler;
                 }
                 this.showInGbMenu = value;
-                i = this.showInGbMenu;
-                if (i != null)
+                item = this.showInGbMenu;
+                if (item != null)
                 {
-                    i.Click += e;
+                    item.Click += handler;
                 }
             }
         }
@@ -397,17 +397,17 @@ namespace DuplicateFinder
             set
             {
                 // Same detach, swap and attach order, bound to HandleShowInMbClick.
-                global::System.EventHandler e = new global::System.EventHandler(this.HandleShowInMbClick);
-                global::System.Windows.Forms.ToolStripMenuItem i = this.showInMbMenu;
-                if (i != null)
+                global::System.EventHandler handler = new global::System.EventHandler(this.HandleShowInMbClick);
+                global::System.Windows.Forms.ToolStripMenuItem item = this.showInMbMenu;
+                if (item != null)
                 {
-                    i.Click -= e;
+                    item.Click -= handler;
                 }
                 this.showInMbMenu = value;
-                i = this.showInMbMenu;
-                if (i != null)
+                item = this.showInMbMenu;
+                if (item != null)
                 {
-                    i.Click += e;
+                    item.Click += handler;
                 }
             }
         }
@@ -422,17 +422,17 @@ namespace DuplicateFinder
             set
             {
                 // Same detach, swap and attach order, bound to HandleShowInKbClick.
-                global::System.EventHandler e = new global::System.EventHandler(this.HandleShowInKbClick);
-                global::System.Windows.Forms.ToolStripMenuItem i = this.showInKbMenu;
-                if (i != null)
+                global::System.EventHandler handler = new global::System.EventHandler(this.HandleShowInKbClick);
+                global::System.Windows.Forms.ToolStripMenuItem item = this.showInKbMenu;
+                if (item != null)
                 {
-                    i.Click -= e;
+                    item.Click -= handler;
                 }
                 this.showInKbMenu = value;
-                i = this.showInKbMenu;
-                if (i != null)
+                item = this.showInKbMenu;
+                if (item != null)
                 {
-                    i.Click += e;
+                    item.Click += handler;
                 }
             }
         }
@@ -447,17 +447,17 @@ namespace DuplicateFinder
             set
             {
                 // Same detach, swap and attach order, bound to HandleShowInBytesClick.
-                global::System.EventHandler e = new global::System.EventHandler(this.HandleShowInBytesClick);
-                global::System.Windows.Forms.ToolStripMenuItem i = this.showInBytesMenu;
-                if (i != null)
+                global::System.EventHandler handler = new global::System.EventHandler(this.HandleShowInBytesClick);
+                global::System.Windows.Forms.ToolStripMenuItem item = this.showInBytesMenu;
+                if (item != null)
                 {
-                    i.Click -= e;
+                    item.Click -= handler;
                 }
                 this.showInBytesMenu = value;
-                i = this.showInBytesMenu;
-                if (i != null)
+                item = this.showInBytesMenu;
+                if (item != null)
                 {
-                    i.Click += e;
+                    item.Click += handler;
                 }
             }
         }
@@ -487,17 +487,17 @@ namespace DuplicateFinder
                 // HandleAlwaysOnTopClick is subscribed once per assigned item. A double
                 // subscription would run the handler twice per click, and two runs of a toggle
                 // cancel each other out.
-                global::System.EventHandler e = new global::System.EventHandler(this.HandleAlwaysOnTopClick);
-                global::System.Windows.Forms.ToolStripMenuItem i = this.alwaysOnTopMenu;
-                if (i != null)
+                global::System.EventHandler handler = new global::System.EventHandler(this.HandleAlwaysOnTopClick);
+                global::System.Windows.Forms.ToolStripMenuItem item = this.alwaysOnTopMenu;
+                if (item != null)
                 {
-                    i.Click -= e;
+                    item.Click -= handler;
                 }
                 this.alwaysOnTopMenu = value;
-                i = this.alwaysOnTopMenu;
-                if (i != null)
+                item = this.alwaysOnTopMenu;
+                if (item != null)
                 {
-                    i.Click += e;
+                    item.Click += handler;
                 }
             }
         }
@@ -528,17 +528,17 @@ namespace DuplicateFinder
             {
                 // HandleActivateClick follows the same order. A null value leaves activation
                 // unreachable from this item.
-                global::System.EventHandler e = new global::System.EventHandler(this.HandleActivateClick);
-                global::System.Windows.Forms.ToolStripMenuItem i = this.activateMenu;
-                if (i != null)
+                global::System.EventHandler handler = new global::System.EventHandler(this.HandleActivateClick);
+                global::System.Windows.Forms.ToolStripMenuItem item = this.activateMenu;
+                if (item != null)
                 {
-                    i.Click -= e;
+                    item.Click -= handler;
                 }
                 this.activateMenu = value;
-                i = this.activateMenu;
-                if (i != null)
+                item = this.activateMenu;
+                if (item != null)
                 {
-                    i.Click += e;
+                    item.Click += handler;
                 }
             }
         }
@@ -553,17 +553,17 @@ namespace DuplicateFinder
             set
             {
                 // Same detach, swap and attach order, bound to HandleBuyNowClick.
-                global::System.EventHandler e = new global::System.EventHandler(this.HandleBuyNowClick);
-                global::System.Windows.Forms.ToolStripMenuItem i = this.buyNowMenu;
-                if (i != null)
+                global::System.EventHandler handler = new global::System.EventHandler(this.HandleBuyNowClick);
+                global::System.Windows.Forms.ToolStripMenuItem item = this.buyNowMenu;
+                if (item != null)
                 {
-                    i.Click -= e;
+                    item.Click -= handler;
                 }
                 this.buyNowMenu = value;
-                i = this.buyNowMenu;
-                if (i != null)
+                item = this.buyNowMenu;
+                if (item != null)
                 {
-                    i.Click += e;
+                    item.Click += handler;
                 }
             }
         }
@@ -591,17 +591,17 @@ namespace DuplicateFinder
             set
             {
                 // Same detach, swap and attach order, bound to HandleOnlineHelpClick.
-                global::System.EventHandler e = new global::System.EventHandler(this.HandleOnlineHelpClick);
-                global::System.Windows.Forms.ToolStripMenuItem i = this.onlineHelpMenu;
-                if (i != null)
+                global::System.EventHandler handler = new global::System.EventHandler(this.HandleOnlineHelpClick);
+                global::System.Windows.Forms.ToolStripMenuItem item = this.onlineHelpMenu;
+                if (item != null)
                 {
-                    i.Click -= e;
+                    item.Click -= handler;
                 }
                 this.onlineHelpMenu = value;
-                i = this.onlineHelpMenu;
-                if (i != null)
+                item = this.onlineHelpMenu;
+                if (item != null)
                 {
-                    i.Click += e;
+                    item.Click += handler;
                 }
             }
         }
@@ -616,17 +616,17 @@ namespace DuplicateFinder
             set
             {
                 // Same detach, swap and attach order, bound to HandleFaqClick.
-                global::System.EventHandler e = new global::System.EventHandler(this.HandleFaqClick);
-                global::System.Windows.Forms.ToolStripMenuItem i = this.faqMenu;
-                if (i != null)
+                global::System.EventHandler handler = new global::System.EventHandler(this.HandleFaqClick);
+                global::System.Windows.Forms.ToolStripMenuItem item = this.faqMenu;
+                if (item != null)
                 {
-                    i.Click -= e;
+                    item.Click -= handler;
                 }
                 this.faqMenu = value;
-                i = this.faqMenu;
-                if (i != null)
+                item = this.faqMenu;
+                if (item != null)
                 {
-                    i.Click += e;
+                    item.Click += handler;
                 }
             }
         }
@@ -654,17 +654,17 @@ namespace DuplicateFinder
             set
             {
                 // Same detach, swap and attach order, bound to HandleCheckUpdateClick.
-                global::System.EventHandler e = new global::System.EventHandler(this.HandleCheckUpdateClick);
-                global::System.Windows.Forms.ToolStripMenuItem i = this.checkUpdateMenu;
-                if (i != null)
+                global::System.EventHandler handler = new global::System.EventHandler(this.HandleCheckUpdateClick);
+                global::System.Windows.Forms.ToolStripMenuItem item = this.checkUpdateMenu;
+                if (item != null)
                 {
-                    i.Click -= e;
+                    item.Click -= handler;
                 }
                 this.checkUpdateMenu = value;
-                i = this.checkUpdateMenu;
-                if (i != null)
+                item = this.checkUpdateMenu;
+                if (item != null)
                 {
-                    i.Click += e;
+                    item.Click += handler;
                 }
             }
         }
@@ -679,17 +679,17 @@ namespace DuplicateFinder
             set
             {
                 // Same detach, swap and attach order, bound to HandleCreateTicketClick.
-                global::System.EventHandler e = new global::System.EventHandler(this.HandleCreateTicketClick);
-                global::System.Windows.Forms.ToolStripMenuItem i = this.createTicketMenu;
-                if (i != null)
+                global::System.EventHandler handler = new global::System.EventHandler(this.HandleCreateTicketClick);
+                global::System.Windows.Forms.ToolStripMenuItem item = this.createTicketMenu;
+                if (item != null)
                 {
-                    i.Click -= e;
+                    item.Click -= handler;
                 }
                 this.createTicketMenu = value;
-                i = this.createTicketMenu;
-                if (i != null)
+                item = this.createTicketMenu;
+                if (item != null)
                 {
-                    i.Click += e;
+                    item.Click += handler;
                 }
             }
         }
@@ -717,17 +717,17 @@ namespace DuplicateFinder
             set
             {
                 // Same detach, swap and attach order, bound to HandleAboutClick.
-                global::System.EventHandler e = new global::System.EventHandler(this.HandleAboutClick);
-                global::System.Windows.Forms.ToolStripMenuItem i = this.aboutMenu;
-                if (i != null)
+                global::System.EventHandler handler = new global::System.EventHandler(this.HandleAboutClick);
+                global::System.Windows.Forms.ToolStripMenuItem item = this.aboutMenu;
+                if (item != null)
                 {
-                    i.Click -= e;
+                    item.Click -= handler;
                 }
                 this.aboutMenu = value;
-                i = this.aboutMenu;
-                if (i != null)
+                item = this.aboutMenu;
+                if (item != null)
                 {
-                    i.Click += e;
+                    item.Click += handler;
                 }
             }
         }
@@ -771,17 +771,17 @@ namespace DuplicateFinder
             {
                 // HandleScanClick is moved from the old button to the new one. A replaced button
                 // can no longer start a scan.
-                global::System.EventHandler e = new global::System.EventHandler(this.HandleScanClick);
-                global::System.Windows.Forms.ToolStripButton i = this.scanButton;
-                if (i != null)
+                global::System.EventHandler handler = new global::System.EventHandler(this.HandleScanClick);
+                global::System.Windows.Forms.ToolStripButton item = this.scanButton;
+                if (item != null)
                 {
-                    i.Click -= e;
+                    item.Click -= handler;
                 }
                 this.scanButton = value;
-                i = this.scanButton;
-                if (i != null)
+                item = this.scanButton;
+                if (item != null)
                 {
-                    i.Click += e;
+                    item.Click += handler;
                 }
             }
         }
@@ -797,17 +797,17 @@ namespace DuplicateFinder
             {
                 // HandleCancelClick follows the same rule, so exactly one button at a time can
                 // trigger a cancel.
-                global::System.EventHandler e = new global::System.EventHandler(this.HandleCancelClick);
-                global::System.Windows.Forms.ToolStripButton i = this.cancelButton;
-                if (i != null)
+                global::System.EventHandler handler = new global::System.EventHandler(this.HandleCancelClick);
+                global::System.Windows.Forms.ToolStripButton item = this.cancelButton;
+                if (item != null)
                 {
-                    i.Click -= e;
+                    item.Click -= handler;
                 }
                 this.cancelButton = value;
-                i = this.cancelButton;
-                if (i != null)
+                item = this.cancelButton;
+                if (item != null)
                 {
-                    i.Click += e;
+                    item.Click += handler;
                 }
             }
         }
@@ -837,17 +837,17 @@ namespace DuplicateFinder
                 // This uses DropDownOpening, which fires before the drop-down is shown. The
                 // handler can still change its items before the user sees them. This differs from
                 // the action menu, which uses DropDownOpened.
-                global::System.EventHandler e = new global::System.EventHandler(this.HandleMarkingDropDownOpening);
-                global::System.Windows.Forms.ToolStripDropDownButton i = this.markingDropDown;
-                if (i != null)
+                global::System.EventHandler handler = new global::System.EventHandler(this.HandleMarkingDropDownOpening);
+                global::System.Windows.Forms.ToolStripDropDownButton item = this.markingDropDown;
+                if (item != null)
                 {
-                    i.DropDownOpening -= e;
+                    item.DropDownOpening -= handler;
                 }
                 this.markingDropDown = value;
-                i = this.markingDropDown;
-                if (i != null)
+                item = this.markingDropDown;
+                if (item != null)
                 {
-                    i.DropDownOpening += e;
+                    item.DropDownOpening += handler;
                 }
             }
         }
@@ -875,17 +875,17 @@ namespace DuplicateFinder
             set
             {
                 // Same detach, swap and attach order, bound to HandleMoveClick.
-                global::System.EventHandler e = new global::System.EventHandler(this.HandleMoveClick);
-                global::System.Windows.Forms.ToolStripButton i = this.moveButton;
-                if (i != null)
+                global::System.EventHandler handler = new global::System.EventHandler(this.HandleMoveClick);
+                global::System.Windows.Forms.ToolStripButton item = this.moveButton;
+                if (item != null)
                 {
-                    i.Click -= e;
+                    item.Click -= handler;
                 }
                 this.moveButton = value;
-                i = this.moveButton;
-                if (i != null)
+                item = this.moveButton;
+                if (item != null)
                 {
-                    i.Click += e;
+                    item.Click += handler;
                 }
             }
         }
@@ -900,17 +900,17 @@ namespace DuplicateFinder
             set
             {
                 // Same detach, swap and attach order, bound to HandleCopyFilesClick.
-                global::System.EventHandler e = new global::System.EventHandler(this.HandleCopyFilesClick);
-                global::System.Windows.Forms.ToolStripButton i = this.copyFilesButton;
-                if (i != null)
+                global::System.EventHandler handler = new global::System.EventHandler(this.HandleCopyFilesClick);
+                global::System.Windows.Forms.ToolStripButton item = this.copyFilesButton;
+                if (item != null)
                 {
-                    i.Click -= e;
+                    item.Click -= handler;
                 }
                 this.copyFilesButton = value;
-                i = this.copyFilesButton;
-                if (i != null)
+                item = this.copyFilesButton;
+                if (item != null)
                 {
-                    i.Click += e;
+                    item.Click += handler;
                 }
             }
         }
@@ -925,17 +925,17 @@ namespace DuplicateFinder
             set
             {
                 // Same detach, swap and attach order, bound to HandleRenameClick.
-                global::System.EventHandler e = new global::System.EventHandler(this.HandleRenameClick);
-                global::System.Windows.Forms.ToolStripButton i = this.renameButton;
-                if (i != null)
+                global::System.EventHandler handler = new global::System.EventHandler(this.HandleRenameClick);
+                global::System.Windows.Forms.ToolStripButton item = this.renameButton;
+                if (item != null)
                 {
-                    i.Click -= e;
+                    item.Click -= handler;
                 }
                 this.renameButton = value;
-                i = this.renameButton;
-                if (i != null)
+                item = this.renameButton;
+                if (item != null)
                 {
-                    i.Click += e;
+                    item.Click += handler;
                 }
             }
         }
