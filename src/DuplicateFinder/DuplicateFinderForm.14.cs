@@ -50,24 +50,6 @@ namespace DuplicateFinder
 			}
 
 			[SpecialName]
-			internal Grouping<int, IEnumerable<FileEntry>> CreateSizeGroupAlt(int key, IEnumerable<FileEntry> items)
-			{
-				return new Grouping<int, IEnumerable<FileEntry>>(key, items);
-			}
-
-			[SpecialName]
-			internal long ReadFileSizeAlt(FileEntry entry)
-			{
-				return entry.FileSize;
-			}
-
-			[SpecialName]
-			internal int ReadSizeGroupNumberAlt(FileEntry entry)
-			{
-				return entry.Grp;
-			}
-
-			[SpecialName]
 			internal Grouping<int, IEnumerable<FileEntry>> CreateNameLengthGroup(int key, IEnumerable<FileEntry> items)
 			{
 				return new Grouping<int, IEnumerable<FileEntry>>(key, items);
@@ -86,24 +68,6 @@ namespace DuplicateFinder
 			}
 
 			[SpecialName]
-			internal Grouping<int, IEnumerable<FileEntry>> CreateNameLengthGroupAlt(int key, IEnumerable<FileEntry> items)
-			{
-				return new Grouping<int, IEnumerable<FileEntry>>(key, items);
-			}
-
-			[SpecialName]
-			internal int ReadNameLengthAlt(FileEntry entry)
-			{
-				return Strings.Len(entry.FileName);
-			}
-
-			[SpecialName]
-			internal int ReadNameLengthGroupNumberAlt(FileEntry entry)
-			{
-				return entry.Grp;
-			}
-
-			[SpecialName]
 			internal Grouping<int, IEnumerable<FileEntry>> CreatePathLengthGroup(int key, IEnumerable<FileEntry> items)
 			{
 				return new Grouping<int, IEnumerable<FileEntry>>(key, items);
@@ -117,24 +81,6 @@ namespace DuplicateFinder
 
 			[SpecialName]
 			internal int ReadPathLengthGroupNumber(FileEntry entry)
-			{
-				return entry.Grp;
-			}
-
-			[SpecialName]
-			internal Grouping<int, IEnumerable<FileEntry>> CreatePathLengthGroupAlt(int key, IEnumerable<FileEntry> items)
-			{
-				return new Grouping<int, IEnumerable<FileEntry>>(key, items);
-			}
-
-			[SpecialName]
-			internal int ReadPathLengthAlt(FileEntry entry)
-			{
-				return Strings.Len(entry.Path);
-			}
-
-			[SpecialName]
-			internal int ReadPathLengthGroupNumberAlt(FileEntry entry)
 			{
 				return entry.Grp;
 			}

@@ -132,7 +132,7 @@ namespace DuplicateFinder
 
 		private void mMarkSmallFiles_Click(object sender, EventArgs e)
 		{
-			MarkAllButOne(markRules.ReadSizeGroupNumberAlt, markRules.CreateSizeGroupAlt, (List<FileEntry> rows) => rows.OrderByDescending(markRules.ReadFileSizeAlt).First());
+			MarkAllButOne(markRules.ReadSizeGroupNumber, markRules.CreateSizeGroup, (List<FileEntry> rows) => rows.OrderByDescending(markRules.ReadFileSize).First());
 		}
 
 		private void mMarkLongFiles_Click(object sender, EventArgs e)
@@ -142,7 +142,7 @@ namespace DuplicateFinder
 
 		private void mMarkShortFiles_Click(object sender, EventArgs e)
 		{
-			MarkAllButOne(markRules.ReadNameLengthGroupNumberAlt, markRules.CreateNameLengthGroupAlt, (List<FileEntry> rows) => rows.OrderByDescending(markRules.ReadNameLengthAlt).First());
+			MarkAllButOne(markRules.ReadNameLengthGroupNumber, markRules.CreateNameLengthGroup, (List<FileEntry> rows) => rows.OrderByDescending(markRules.ReadNameLength).First());
 		}
 
 		private void mMarkLongPaths_Click(object sender, EventArgs e)
@@ -152,7 +152,7 @@ namespace DuplicateFinder
 
 		private void mMarkShortPaths_Click(object sender, EventArgs e)
 		{
-			MarkAllButOne(markRules.ReadPathLengthGroupNumberAlt, markRules.CreatePathLengthGroupAlt, (List<FileEntry> rows) => rows.OrderByDescending(markRules.ReadPathLengthAlt).First());
+			MarkAllButOne(markRules.ReadPathLengthGroupNumber, markRules.CreatePathLengthGroup, (List<FileEntry> rows) => rows.OrderByDescending(markRules.ReadPathLength).First());
 		}
 
 		private void mKeepLonger_Click(object sender, EventArgs e)
