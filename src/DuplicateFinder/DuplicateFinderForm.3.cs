@@ -795,8 +795,8 @@ namespace DuplicateFinder
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                // HandleCancelClick follows the same rule, so exactly one button at a time can
-                // trigger a cancel.
+                // HandleCancelClick follows the same rule, so exactly one toolbar button at a time
+                // can trigger a cancel (btnCancel shares the handler).
                 global::System.EventHandler handler = new global::System.EventHandler(this.HandleCancelClick);
                 global::System.Windows.Forms.ToolStripButton item = this.cancelButton;
                 if (item != null)

@@ -292,9 +292,9 @@ namespace DuplicateFinder
             set
             {
                 // The Click handler follows the label. A replacement label assigned through this
-                // property inherits ActivateProLabel_Click, while one assigned straight to the
+                // property inherits HandleActivateClick, while one assigned straight to the
                 // field gets no handler.
-                EventHandler handler = ActivateProLabel_Click;
+                EventHandler handler = HandleActivateClick;
                 if (activateProLabel != null)
                 {
                     activateProLabel.Click -= handler;
@@ -447,8 +447,8 @@ namespace DuplicateFinder
             set
             {
                 // The cancel button's Click is wired here. Any button assigned later keeps
-                // CancelFormButton_Click.
-                EventHandler handler = CancelFormButton_Click;
+                // HandleCancelClick.
+                EventHandler handler = HandleCancelClick;
                 if (cancelFormButton != null)
                 {
                     cancelFormButton.Click -= handler;

@@ -52,8 +52,6 @@ namespace DuplicateFinder
 			AppHost.MyServices.Forms.frmAbout.Close();
 		}
 
-		private void ActivateProLabel_Click(object sender, EventArgs e) => HandleActivateClick(sender, e);
-
 		/// <summary>Shows the tips of the language file: items Tip1, Tip2, ... up to the first that is missing.</summary>
 		private void TipsMenu_Click(object sender, EventArgs e)
 		{

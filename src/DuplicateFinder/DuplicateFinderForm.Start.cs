@@ -157,8 +157,6 @@ namespace DuplicateFinder
 			cancelRequested2 = true;
 		}
 
-		private void CancelFormButton_Click(object sender, EventArgs e) => HandleCancelClick(sender, e);
-
 		private void SizeRangeCheckBox_CheckedChanged(object sender, EventArgs e)
 		{
 			txtSize1.Enabled = chkSizeRange.Checked;
