@@ -17,7 +17,6 @@ namespace DuplicateFinder
             int num2 = 0;
             int groupNo = 0;
             bool flag;
-            Exception exception;
             if (ResourceStrings.IsDisabled(0x244))
             {
                 return;
@@ -45,7 +44,6 @@ namespace DuplicateFinder
                     catch (Exception exception1)
                     {
                         ProjectData.SetProjectError(exception1);
-                        exception = exception1;
                         item.SortItem = item.SortItem + item.DateTime.ToString().ToLower();
                         ProjectData.ClearProjectError();
                     }
@@ -82,7 +80,7 @@ namespace DuplicateFinder
                         this.DuplicateBytes = checked(this.DuplicateBytes + item.FileSize);
                     }
                     num2 = checked(num2 + 1);
-                    this.statusText = ResourceStrings.GetString(0x1338) + Conversions.ToString(num2) + ResourceStrings.GetString(0x12f8) + Conversions.ToString(this.vScans.FileCount) + ResourceStrings.GetString(0x12fc) + string.Format(ResourceStrings.GetString(0x1300), (double) ((((double) num2) / ((double) this.vScans.FileCount)) * 100.0));
+                    this.statusText = ResourceStrings.GetString(0x1338) + Conversions.ToString(num2) + ResourceStrings.GetString(0x12f8) + Conversions.ToString(this.vScans.FileCount) + ResourceStrings.GetString(0x12fc) + string.Format(ResourceStrings.GetString(0x1300), (((double) num2) / ((double) this.vScans.FileCount)) * 100.0);
                     this.summaryText = string.Format(ResourceStrings.GetString(0x1328), this.vScans.FileCount, this.DuplicateCount, AppHelpers.FormatSize(this.DuplicateBytes));
                 }
             }

@@ -18,8 +18,7 @@ namespace DuplicateFinder
 
                 foreach ( var itm in vScans.Files )
                 {
-                    var FNum = itm.FileSize;
-                    itm.SortItem = FNum.ToString();
+                    itm.SortItem = itm.FileSize.ToString();
                     if ( SameFN )
                     {
                         itm.SortItem += itm.FileName.ToLower();
@@ -178,8 +177,8 @@ namespace DuplicateFinder
 
                 try
                 {
-                    f.Folders = Conversions.ToInteger(Directory.GetDirectories(f.FullPath).Length);
-                    f.Files = Conversions.ToInteger(Directory.GetFiles(f.FullPath).Length);
+                    f.Folders = Directory.GetDirectories(f.FullPath).Length;
+                    f.Files = Directory.GetFiles(f.FullPath).Length;
                 }
                 catch ( Exception ex )
                 {

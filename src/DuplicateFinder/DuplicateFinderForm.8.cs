@@ -62,8 +62,7 @@ namespace DuplicateFinder
                         catch (Exception ex)
                         {
                             ProjectData.SetProjectError(ex);
-                            var error = ex;
-                            AppHelpers.LogError(ResourceStrings.GetString(4884), error.Message, entry.FullPath);
+                            AppHelpers.LogError(ResourceStrings.GetString(4884), ex.Message, entry.FullPath);
                             File.Delete(fileName);
                             ProjectData.ClearProjectError();
                         }
@@ -116,8 +115,7 @@ namespace DuplicateFinder
                             catch (Exception ex)
                             {
                                 ProjectData.SetProjectError(ex);
-                                var error = ex;
-                                AppHelpers.LogError(ResourceStrings.GetString(4888), error.Message, entry.FullPath);
+                                AppHelpers.LogError(ResourceStrings.GetString(4888), ex.Message, entry.FullPath);
                                 File.Delete(tempFileName);
                                 ProjectData.ClearProjectError();
                             }

@@ -58,10 +58,9 @@ namespace DuplicateFinder
                             processed = checked(processed + 1);
                             statusText = MessageStringsKit.ResourceStrings.GetString(4908) + Microsoft.VisualBasic.CompilerServices.Conversions.ToString(processed) + MessageStringsKit.ResourceStrings.GetString(4856) + Microsoft.VisualBasic.CompilerServices.Conversions.ToString(vScans.FileCount) + MessageStringsKit.ResourceStrings.GetString(4896);
                         }
-                        catch (System.Exception caught)
+                        catch (System.Exception ex)
                         {
-                            Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(caught);
-                            System.Exception ex = caught;
+                            Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(ex);
                             AppHelpers.LogError(MessageStringsKit.ResourceStrings.GetString(4912), ex.Message, entry.FullPath);
                             Microsoft.VisualBasic.CompilerServices.ProjectData.ClearProjectError();
                         }
