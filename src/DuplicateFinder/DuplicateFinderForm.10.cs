@@ -14,7 +14,7 @@ namespace DuplicateFinder
     {
         private void FindDuplicates()
         {
-            int num2 = 0;
+            int progress = 0;
             int groupNo = 0;
             bool flag;
             if (ResourceStrings.IsDisabled(0x244))
@@ -79,8 +79,8 @@ namespace DuplicateFinder
                         this.DuplicateCount = checked(this.DuplicateCount + 1);
                         this.DuplicateBytes = checked(this.DuplicateBytes + item.FileSize);
                     }
-                    num2 = checked(num2 + 1);
-                    this.statusText = ResourceStrings.GetString(0x1338) + Conversions.ToString(num2) + ResourceStrings.GetString(0x12f8) + Conversions.ToString(this.vScans.FileCount) + ResourceStrings.GetString(0x12fc) + string.Format(ResourceStrings.GetString(0x1300), (((double) num2) / ((double) this.vScans.FileCount)) * 100.0);
+                    progress = checked(progress + 1);
+                    this.statusText = ResourceStrings.GetString(0x1338) + Conversions.ToString(progress) + ResourceStrings.GetString(0x12f8) + Conversions.ToString(this.vScans.FileCount) + ResourceStrings.GetString(0x12fc) + string.Format(ResourceStrings.GetString(0x1300), (((double) progress) / ((double) this.vScans.FileCount)) * 100.0);
                     this.summaryText = string.Format(ResourceStrings.GetString(0x1328), this.vScans.FileCount, this.DuplicateCount, AppHelpers.FormatSize(this.DuplicateBytes));
                 }
             }

@@ -70,12 +70,12 @@ namespace DuplicateFinder
                                   group an by an.Hash into grp
                                   select grp).Where(grp => !string.IsNullOrEmpty(grp.Key) && grp.Count() > 1);
 
-                    foreach ( var i in grpres )
+                    foreach ( var hashGroup in grpres )
                     {
                         GroupIndex += 1;
                         IsBase = true;
 
-                        foreach ( var rs in i )
+                        foreach ( var rs in hashGroup )
                         {
                             rs.Grp = GroupIndex;
 
