@@ -10,7 +10,7 @@ namespace DuplicateFinder
 {
 	public partial class DuplicateFinderForm : BaseFormsKit.BaseForm
 	{
-		/// <summary>The marking code's readers and group makers (DuplicateFinderForm.14.cs).</summary>
+		/// <summary>The marking code's readers and group makers (DuplicateFinderForm.MarkingRules.cs).</summary>
 		private readonly DelegateCache markRules = new DelegateCache();
 
 		private void HandleMarkingDropDownOpening(object sender, EventArgs e)
