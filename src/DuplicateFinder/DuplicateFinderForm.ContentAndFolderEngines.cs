@@ -116,7 +116,7 @@ namespace DuplicateFinder
             return AppHelpers.ComputeFileHash(path);
         }
 
-        private void UpdateStatus2(ref string message)
+        private void UpdateFolderScanStatus(ref string message)
         {
             statusText = message;
             summaryText = string.Format(MessageStringsKit.ResourceStrings.GetString(4940), vFTracker.FolderList.Count);

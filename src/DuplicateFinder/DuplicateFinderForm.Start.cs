@@ -115,7 +115,7 @@ namespace DuplicateFinder
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				FolderTracker.ProgressReportHandler progressHandler = UpdateStatus2;
+				FolderTracker.ProgressReportHandler progressHandler = UpdateFolderScanStatus;
 				FolderTracker.ScanCompletedHandler completedHandler = StartFolderScan;
 				if (fileTracker != null)
 				{
