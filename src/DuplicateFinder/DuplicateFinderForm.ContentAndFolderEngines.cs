@@ -59,7 +59,7 @@ namespace DuplicateFinder
 
                     foreach ( var itm in value )
                     {
-                        itm.Hash = ComputeFileHash(itm.FullPath);
+                        itm.Hash = AppHelpers.ComputeFileHash(itm.FullPath);
 
                         GroupCount += 1;
                         statusText = MessageStringsKit.ResourceStrings.GetString(4928) + GroupCount + MessageStringsKit.ResourceStrings.GetString(4856) + vScans.FileCount + MessageStringsKit.ResourceStrings.GetString(4860) + string.Format(MessageStringsKit.ResourceStrings.GetString(4864), ((double)GroupCount / (double)vScans.FileCount) * (double)100);
@@ -109,11 +109,6 @@ namespace DuplicateFinder
                     }
                 }
             }
-        }
-
-        private string ComputeFileHash(string path)
-        {
-            return AppHelpers.ComputeFileHash(path);
         }
 
         private void UpdateFolderScanStatus(ref string message)

@@ -212,7 +212,7 @@ namespace DuplicateFinder
                 }
                 foreach (FileEntry item2 in item.Group)
                 {
-                    item2.Hash = ComputeFileHash(item2.FullPath);
+                    item2.Hash = AppHelpers.ComputeFileHash(item2.FullPath);
                     checked
                     {
                         hashed++;
