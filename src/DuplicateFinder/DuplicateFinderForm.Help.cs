@@ -14,7 +14,7 @@ namespace DuplicateFinder
 		{
 			AppHost.MyServices.Forms.frmActivation.ShowDialog(this);
 			AppHost.MyServices.Forms.frmActivation.Close();
-			FbjSmppDql();
+			ShowActivationState();
 		}
 
 		private void HandleBuyNowClick(object sender, EventArgs e)
@@ -51,8 +51,6 @@ namespace DuplicateFinder
 			AppHost.MyServices.Forms.frmAbout.ShowDialog(this);
 			AppHost.MyServices.Forms.frmAbout.Close();
 		}
-
-		private void ActivateProLabel_Click(object sender, EventArgs e) => HandleActivateClick(sender, e);
 
 		/// <summary>Shows the tips of the language file: items Tip1, Tip2, ... up to the first that is missing.</summary>
 		private void TipsMenu_Click(object sender, EventArgs e)

@@ -10,7 +10,7 @@ using ResourceStrings = MessageStringsKit.ResourceStrings;
 
 namespace DuplicateFinder {
     public partial class DuplicateFinderForm : BaseFormsKit.BaseForm {
-        private void DuplicateFinderForm_Load(object e, EventArgs i) {
+        private void DuplicateFinderForm_Load(object sender, EventArgs e) {
             if (ResourceStrings.Wi2M2aO2cy(536)) {
                 lblVersion.Text = ResourceStrings.BRKM4ed8Br(4660) + Application.ProductVersion;
                 AppHelpers.Settings.Load(ResourceStrings.BRKM4ed8Br(4664), false);
@@ -20,7 +20,7 @@ namespace DuplicateFinder {
                     AppHost.MyServices.Forms.frmSelLang.Close();
                 }
                 CacheKeyParts.dWDLM18wSU = CacheKeyParts.sOoL8sBwoZ();
-                FbjSmppDql();
+                ShowActivationState();
                 bool noCommandLine = Interaction.Command().ToString() == "";
                 if (noCommandLine) {
                     PathList.Paths = AppHelpers.Settings.GetValue(ResourceStrings.BRKM4ed8Br(4212), "");
@@ -29,7 +29,7 @@ namespace DuplicateFinder {
                         string argument = Interaction.Command().ToString().Replace(ResourceStrings.BRKM4ed8Br(528), "").Trim();
                         bool isLoadFile = argument.EndsWith(ResourceStrings.BRKM4ed8Br(4668), StringComparison.OrdinalIgnoreCase);
                         if (isLoadFile) {
-                            TfN0sK9BDC(argument);
+                            LoadResultsFile(argument);
                         } else {
                             bool isSaveFile = argument.EndsWith(ResourceStrings.BRKM4ed8Br(4672), StringComparison.OrdinalIgnoreCase);
                             if (isSaveFile) {

@@ -115,7 +115,7 @@ namespace DuplicateFinder
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				FolderTracker.ProgressReportHandler progressHandler = UpdateStatus2;
+				FolderTracker.ProgressReportHandler progressHandler = UpdateFolderScanStatus;
 				FolderTracker.ScanCompletedHandler completedHandler = StartFolderScan;
 				if (fileTracker != null)
 				{
@@ -145,7 +145,7 @@ namespace DuplicateFinder
 		}
 
 		/// <summary>Shows the activation state: the activate and buy items and the activate label only while unlicensed.</summary>
-		private void FbjSmppDql()
+		private void ShowActivationState()
 		{
 			m_Activate.Visible = !CacheKeyParts.IsActivated;
 			m_BuyNow.Visible = !CacheKeyParts.IsActivated;
@@ -156,8 +156,6 @@ namespace DuplicateFinder
 		{
 			cancelRequested2 = true;
 		}
-
-		private void CancelFormButton_Click(object sender, EventArgs e) => HandleCancelClick(sender, e);
 
 		private void SizeRangeCheckBox_CheckedChanged(object sender, EventArgs e)
 		{

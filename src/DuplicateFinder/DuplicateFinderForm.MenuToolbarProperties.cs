@@ -12,8 +12,7 @@ namespace DuplicateFinder
             {
                 // The getter only reads the backing field, so reads take no lock and may see the
                 // value from before a concurrent set.
-                global::System.Windows.Forms.MenuStrip e = this.mainMenu;
-                return e;
+                return this.mainMenu;
             }
             // Synchronized on an instance member locks on this form for the whole setter. Two
             // concurrent assignments cannot interleave the detach, swap and attach steps. Any
@@ -29,8 +28,7 @@ namespace DuplicateFinder
         {
             get
             {
-                global::System.Windows.Forms.ToolStripMenuItem e = this.fileMenu;
-                return e;
+                return this.fileMenu;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
@@ -43,8 +41,7 @@ namespace DuplicateFinder
         {
             get
             {
-                global::System.Windows.Forms.ToolStripMenuItem e = this.newSessionMenu;
-                return e;
+                return this.newSessionMenu;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
@@ -52,23 +49,23 @@ namespace DuplicateFinder
                 // A fresh delegate still removes the earlier subscription, because .NET delegates
                 // compare equal when they share the same target instance and method. The old item
                 // therefore loses exactly the one handler this setter added.
-                global::System.EventHandler e = new global::System.EventHandler(this.HandleNewSessionClick);
-                global::System.Windows.Forms.ToolStripMenuItem i = this.newSessionMenu;
+                global::System.EventHandler handler = new global::System.EventHandler(this.HandleNewSessionClick);
+                global::System.Windows.Forms.ToolStripMenuItem item = this.newSessionMenu;
                 // A null old value means no item was wired yet, which happens on the first
                 // assignment. Skipping the removal avoids a NullReferenceException.
-                if (i != null)
+                if (item != null)
                 {
-                    i.Click -= e;
+                    item.Click -= handler;
                 }
                 // Detach comes before the field swap, and attach comes after it. Reassigning the
                 // same item therefore leaves exactly one Click subscription, not two. Skipping the
                 // detach would make HandleNewSessionClick run twice per click.
                 this.newSessionMenu = value;
-                i = this.newSessionMenu;
+                item = this.newSessionMenu;
                 // Assigning null unwires the old item and leaves nothing subscribed.
-                if (i != null)
+                if (item != null)
                 {
-                    i.Click += e;
+                    item.Click += handler;
                 }
             }
         }
@@ -77,8 +74,7 @@ namespace DuplicateFinder
         {
             get
             {
-                global::System.Windows.Forms.ToolStripMenuItem e = this.saveResultMenu;
-                return e;
+                return this.saveResultMenu;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
@@ -86,17 +82,17 @@ namespace DuplicateFinder
                 // Same detach, swap and attach order as the other menu setters.
                 // HandleSaveResultClick stays attached to exactly one item, and a null value just
                 // unwires it.
-                global::System.EventHandler e = new global::System.EventHandler(this.HandleSaveResultClick);
-                global::System.Windows.Forms.ToolStripMenuItem i = this.saveResultMenu;
-                if (i != null)
+                global::System.EventHandler handler = new global::System.EventHandler(this.HandleSaveResultClick);
+                global::System.Windows.Forms.ToolStripMenuItem item = this.saveResultMenu;
+                if (item != null)
                 {
-                    i.Click -= e;
+                    item.Click -= handler;
                 }
                 this.saveResultMenu = value;
-                i = this.saveResultMenu;
-                if (i != null)
+                item = this.saveResultMenu;
+                if (item != null)
                 {
-                    i.Click += e;
+                    item.Click += handler;
                 }
             }
         }
@@ -105,25 +101,24 @@ namespace DuplicateFinder
         {
             get
             {
-                global::System.Windows.Forms.ToolStripMenuItem e = this.loadResultMenu;
-                return e;
+                return this.loadResultMenu;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
                 // HandleLoadResultClick follows the same single-subscription rule. Reassigning the
                 // same item does not double the handler.
-                global::System.EventHandler e = new global::System.EventHandler(this.HandleLoadResultClick);
-                global::System.Windows.Forms.ToolStripMenuItem i = this.loadResultMenu;
-                if (i != null)
+                global::System.EventHandler handler = new global::System.EventHandler(this.HandleLoadResultClick);
+                global::System.Windows.Forms.ToolStripMenuItem item = this.loadResultMenu;
+                if (item != null)
                 {
-                    i.Click -= e;
+                    item.Click -= handler;
                 }
                 this.loadResultMenu = value;
-                i = this.loadResultMenu;
-                if (i != null)
+                item = this.loadResultMenu;
+                if (item != null)
                 {
-                    i.Click += e;
+                    item.Click += handler;
                 }
             }
         }
@@ -135,8 +130,7 @@ namespace DuplicateFinder
         {
             get
             {
-                global::System.Windows.Forms.ToolStripSeparator e = this.fileMenuSeparator1;
-                return e;
+                return this.fileMenuSeparator1;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
@@ -149,25 +143,24 @@ namespace DuplicateFinder
         {
             get
             {
-                global::System.Windows.Forms.ToolStripMenuItem e = this.exportMenu;
-                return e;
+                return this.exportMenu;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
                 // HandleExportClick moves with the item. The export item that was replaced no
                 // longer triggers an export.
-                global::System.EventHandler e = new global::System.EventHandler(this.HandleExportClick);
-                global::System.Windows.Forms.ToolStripMenuItem i = this.exportMenu;
-                if (i != null)
+                global::System.EventHandler handler = new global::System.EventHandler(this.HandleExportClick);
+                global::System.Windows.Forms.ToolStripMenuItem item = this.exportMenu;
+                if (item != null)
                 {
-                    i.Click -= e;
+                    item.Click -= handler;
                 }
                 this.exportMenu = value;
-                i = this.exportMenu;
-                if (i != null)
+                item = this.exportMenu;
+                if (item != null)
                 {
-                    i.Click += e;
+                    item.Click += handler;
                 }
             }
         }
@@ -176,8 +169,7 @@ namespace DuplicateFinder
         {
             get
             {
-                global::System.Windows.Forms.ToolStripSeparator e = this.fileMenuSeparator2;
-                return e;
+                return this.fileMenuSeparator2;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
@@ -190,25 +182,24 @@ namespace DuplicateFinder
         {
             get
             {
-                global::System.Windows.Forms.ToolStripMenuItem e = this.closeMenu;
-                return e;
+                return this.closeMenu;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
                 // HandleCloseClick is detached from the old item before the new one is stored. A
                 // replaced close item can no longer close the form.
-                global::System.EventHandler e = new global::System.EventHandler(this.HandleCloseClick);
-                global::System.Windows.Forms.ToolStripMenuItem i = this.closeMenu;
-                if (i != null)
+                global::System.EventHandler handler = new global::System.EventHandler(this.HandleCloseClick);
+                global::System.Windows.Forms.ToolStripMenuItem item = this.closeMenu;
+                if (item != null)
                 {
-                    i.Click -= e;
+                    item.Click -= handler;
                 }
                 this.closeMenu = value;
-                i = this.closeMenu;
-                if (i != null)
+                item = this.closeMenu;
+                if (item != null)
                 {
-                    i.Click += e;
+                    item.Click += handler;
                 }
             }
         }
@@ -217,8 +208,7 @@ namespace DuplicateFinder
         {
             get
             {
-                global::System.Windows.Forms.ToolStripMenuItem e = this.actionMenu;
-                return e;
+                return this.actionMenu;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
@@ -226,17 +216,17 @@ namespace DuplicateFinder
                 // This hooks DropDownOpened, not Click. The handler runs each time the submenu has
                 // been shown, so it sees the menu's current items. The detach and attach order
                 // matches the Click setters.
-                global::System.EventHandler e = new global::System.EventHandler(this.HandleActionDropDownOpened);
-                global::System.Windows.Forms.ToolStripMenuItem i = this.actionMenu;
-                if (i != null)
+                global::System.EventHandler handler = new global::System.EventHandler(this.HandleActionDropDownOpened);
+                global::System.Windows.Forms.ToolStripMenuItem item = this.actionMenu;
+                if (item != null)
                 {
-                    i.DropDownOpened -= e;
+                    item.DropDownOpened -= handler;
                 }
                 this.actionMenu = value;
-                i = this.actionMenu;
-                if (i != null)
+                item = this.actionMenu;
+                if (item != null)
                 {
-                    i.DropDownOpened += e;
+                    item.DropDownOpened += handler;
                 }
             }
         }
@@ -245,8 +235,7 @@ namespace DuplicateFinder
         {
             get
             {
-                global::System.Windows.Forms.ToolStripMenuItem e = this.viewMenu;
-                return e;
+                return this.viewMenu;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
@@ -259,25 +248,24 @@ namespace DuplicateFinder
         {
             get
             {
-                global::System.Windows.Forms.ToolStripMenuItem e = this.languageMenu;
-                return e;
+                return this.languageMenu;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
                 // HandleLanguageClick is wired to the parent language item's Click. Clicks on its
                 // submenu entries are not routed here by this setter.
-                global::System.EventHandler e = new global::System.EventHandler(this.HandleLanguageClick);
-                global::System.Windows.Forms.ToolStripMenuItem i = this.languageMenu;
-                if (i != null)
+                global::System.EventHandler handler = new global::System.EventHandler(this.HandleLanguageClick);
+                global::System.Windows.Forms.ToolStripMenuItem item = this.languageMenu;
+                if (item != null)
                 {
-                    i.Click -= e;
+                    item.Click -= handler;
                 }
                 this.languageMenu = value;
-                i = this.languageMenu;
-                if (i != null)
+                item = this.languageMenu;
+                if (item != null)
                 {
-                    i.Click += e;
+                    item.Click += handler;
                 }
             }
         }
@@ -286,8 +274,7 @@ namespace DuplicateFinder
         {
             get
             {
-                global::System.Windows.Forms.ToolStripSeparator e = this.viewMenuSeparator1;
-                return e;
+                return this.viewMenuSeparator1;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
@@ -300,24 +287,23 @@ namespace DuplicateFinder
         {
             get
             {
-                global::System.Windows.Forms.ToolStripMenuItem e = this.previewMenu;
-                return e;
+                return this.previewMenu;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
                 // Same single-subscription rule as the other items, with HandlePreviewClick.
-                global::System.EventHandler e = new global::System.EventHandler(this.HandlePreviewClick);
-                global::System.Windows.Forms.ToolStripMenuItem i = this.previewMenu;
-                if (i != null)
+                global::System.EventHandler handler = new global::System.EventHandler(this.HandlePreviewClick);
+                global::System.Windows.Forms.ToolStripMenuItem item = this.previewMenu;
+                if (item != null)
                 {
-                    i.Click -= e;
+                    item.Click -= handler;
                 }
                 this.previewMenu = value;
-                i = this.previewMenu;
-                if (i != null)
+                item = this.previewMenu;
+                if (item != null)
                 {
-                    i.Click += e;
+                    item.Click += handler;
                 }
             }
         }
@@ -326,8 +312,7 @@ namespace DuplicateFinder
         {
             get
             {
-                global::System.Windows.Forms.ToolStripMenuItem e = this.fileSizeFormatMenu;
-                return e;
+                return this.fileSizeFormatMenu;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
@@ -342,25 +327,24 @@ namespace DuplicateFinder
         {
             get
             {
-                global::System.Windows.Forms.ToolStripMenuItem e = this.automaticSizeMenu;
-                return e;
+                return this.automaticSizeMenu;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
                 // HandleAutomaticClick is one of five size-unit handlers, each bound to its own
                 // item. Replacing one item rewires only that choice.
-                global::System.EventHandler e = new global::System.EventHandler(this.HandleAutomaticClick);
-                global::System.Windows.Forms.ToolStripMenuItem i = this.automaticSizeMenu;
-                if (i != null)
+                global::System.EventHandler handler = new global::System.EventHandler(this.HandleAutomaticClick);
+                global::System.Windows.Forms.ToolStripMenuItem item = this.automaticSizeMenu;
+                if (item != null)
                 {
-                    i.Click -= e;
+                    item.Click -= handler;
                 }
                 this.automaticSizeMenu = value;
-                i = this.automaticSizeMenu;
-                if (i != null)
+                item = this.automaticSizeMenu;
+                if (item != null)
                 {
-                    i.Click += e;
+                    item.Click += handler;
                 }
             }
         }
@@ -369,8 +353,7 @@ namespace DuplicateFinder
         {
             get
             {
-                global::System.Windows.Forms.ToolStripSeparator e = this.viewMenuSeparator2;
-                return e;
+                return this.viewMenuSeparator2;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
@@ -383,24 +366,23 @@ namespace DuplicateFinder
         {
             get
             {
-                global::System.Windows.Forms.ToolStripMenuItem e = this.showInGbMenu;
-                return e;
+                return this.showInGbMenu;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
                 // Same detach, swap and attach order, bound to HandleShowInGbClick.
-                global::System.EventHandler e = new global::System.EventHandler(this.HandleShowInGbClick);
-                global::System.Windows.Forms.ToolStripMenuItem i = this.showInGbMenu;
-                if (i != null)
+                global::System.EventHandler handler = new global::System.EventHandler(this.HandleShowInGbClick);
+                global::System.Windows.Forms.ToolStripMenuItem item = this.showInGbMenu;
+                if (item != null)
                 {
-                    i.Click -= e;
+                    item.Click -= handler;
                 }
                 this.showInGbMenu = value;
-                i = this.showInGbMenu;
-                if (i != null)
+                item = this.showInGbMenu;
+                if (item != null)
                 {
-                    i.Click += e;
+                    item.Click += handler;
                 }
             }
         }
@@ -409,24 +391,23 @@ namespace DuplicateFinder
         {
             get
             {
-                global::System.Windows.Forms.ToolStripMenuItem e = this.showInMbMenu;
-                return e;
+                return this.showInMbMenu;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
                 // Same detach, swap and attach order, bound to HandleShowInMbClick.
-                global::System.EventHandler e = new global::System.EventHandler(this.HandleShowInMbClick);
-                global::System.Windows.Forms.ToolStripMenuItem i = this.showInMbMenu;
-                if (i != null)
+                global::System.EventHandler handler = new global::System.EventHandler(this.HandleShowInMbClick);
+                global::System.Windows.Forms.ToolStripMenuItem item = this.showInMbMenu;
+                if (item != null)
                 {
-                    i.Click -= e;
+                    item.Click -= handler;
                 }
                 this.showInMbMenu = value;
-                i = this.showInMbMenu;
-                if (i != null)
+                item = this.showInMbMenu;
+                if (item != null)
                 {
-                    i.Click += e;
+                    item.Click += handler;
                 }
             }
         }
@@ -435,24 +416,23 @@ namespace DuplicateFinder
         {
             get
             {
-                global::System.Windows.Forms.ToolStripMenuItem e = this.showInKbMenu;
-                return e;
+                return this.showInKbMenu;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
                 // Same detach, swap and attach order, bound to HandleShowInKbClick.
-                global::System.EventHandler e = new global::System.EventHandler(this.HandleShowInKbClick);
-                global::System.Windows.Forms.ToolStripMenuItem i = this.showInKbMenu;
-                if (i != null)
+                global::System.EventHandler handler = new global::System.EventHandler(this.HandleShowInKbClick);
+                global::System.Windows.Forms.ToolStripMenuItem item = this.showInKbMenu;
+                if (item != null)
                 {
-                    i.Click -= e;
+                    item.Click -= handler;
                 }
                 this.showInKbMenu = value;
-                i = this.showInKbMenu;
-                if (i != null)
+                item = this.showInKbMenu;
+                if (item != null)
                 {
-                    i.Click += e;
+                    item.Click += handler;
                 }
             }
         }
@@ -461,24 +441,23 @@ namespace DuplicateFinder
         {
             get
             {
-                global::System.Windows.Forms.ToolStripMenuItem e = this.showInBytesMenu;
-                return e;
+                return this.showInBytesMenu;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
                 // Same detach, swap and attach order, bound to HandleShowInBytesClick.
-                global::System.EventHandler e = new global::System.EventHandler(this.HandleShowInBytesClick);
-                global::System.Windows.Forms.ToolStripMenuItem i = this.showInBytesMenu;
-                if (i != null)
+                global::System.EventHandler handler = new global::System.EventHandler(this.HandleShowInBytesClick);
+                global::System.Windows.Forms.ToolStripMenuItem item = this.showInBytesMenu;
+                if (item != null)
                 {
-                    i.Click -= e;
+                    item.Click -= handler;
                 }
                 this.showInBytesMenu = value;
-                i = this.showInBytesMenu;
-                if (i != null)
+                item = this.showInBytesMenu;
+                if (item != null)
                 {
-                    i.Click += e;
+                    item.Click += handler;
                 }
             }
         }
@@ -487,8 +466,7 @@ namespace DuplicateFinder
         {
             get
             {
-                global::System.Windows.Forms.ToolStripSeparator e = this.viewMenuSeparator3;
-                return e;
+                return this.viewMenuSeparator3;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
@@ -501,8 +479,7 @@ namespace DuplicateFinder
         {
             get
             {
-                global::System.Windows.Forms.ToolStripMenuItem e = this.alwaysOnTopMenu;
-                return e;
+                return this.alwaysOnTopMenu;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
@@ -510,17 +487,17 @@ namespace DuplicateFinder
                 // HandleAlwaysOnTopClick is subscribed once per assigned item. A double
                 // subscription would run the handler twice per click, and two runs of a toggle
                 // cancel each other out.
-                global::System.EventHandler e = new global::System.EventHandler(this.HandleAlwaysOnTopClick);
-                global::System.Windows.Forms.ToolStripMenuItem i = this.alwaysOnTopMenu;
-                if (i != null)
+                global::System.EventHandler handler = new global::System.EventHandler(this.HandleAlwaysOnTopClick);
+                global::System.Windows.Forms.ToolStripMenuItem item = this.alwaysOnTopMenu;
+                if (item != null)
                 {
-                    i.Click -= e;
+                    item.Click -= handler;
                 }
                 this.alwaysOnTopMenu = value;
-                i = this.alwaysOnTopMenu;
-                if (i != null)
+                item = this.alwaysOnTopMenu;
+                if (item != null)
                 {
-                    i.Click += e;
+                    item.Click += handler;
                 }
             }
         }
@@ -529,8 +506,7 @@ namespace DuplicateFinder
         {
             get
             {
-                global::System.Windows.Forms.ToolStripMenuItem e = this.helpMenu;
-                return e;
+                return this.helpMenu;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
@@ -545,25 +521,24 @@ namespace DuplicateFinder
         {
             get
             {
-                global::System.Windows.Forms.ToolStripMenuItem e = this.activateMenu;
-                return e;
+                return this.activateMenu;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
                 // HandleActivateClick follows the same order. A null value leaves activation
                 // unreachable from this item.
-                global::System.EventHandler e = new global::System.EventHandler(this.HandleActivateClick);
-                global::System.Windows.Forms.ToolStripMenuItem i = this.activateMenu;
-                if (i != null)
+                global::System.EventHandler handler = new global::System.EventHandler(this.HandleActivateClick);
+                global::System.Windows.Forms.ToolStripMenuItem item = this.activateMenu;
+                if (item != null)
                 {
-                    i.Click -= e;
+                    item.Click -= handler;
                 }
                 this.activateMenu = value;
-                i = this.activateMenu;
-                if (i != null)
+                item = this.activateMenu;
+                if (item != null)
                 {
-                    i.Click += e;
+                    item.Click += handler;
                 }
             }
         }
@@ -572,24 +547,23 @@ namespace DuplicateFinder
         {
             get
             {
-                global::System.Windows.Forms.ToolStripMenuItem e = this.buyNowMenu;
-                return e;
+                return this.buyNowMenu;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
                 // Same detach, swap and attach order, bound to HandleBuyNowClick.
-                global::System.EventHandler e = new global::System.EventHandler(this.HandleBuyNowClick);
-                global::System.Windows.Forms.ToolStripMenuItem i = this.buyNowMenu;
-                if (i != null)
+                global::System.EventHandler handler = new global::System.EventHandler(this.HandleBuyNowClick);
+                global::System.Windows.Forms.ToolStripMenuItem item = this.buyNowMenu;
+                if (item != null)
                 {
-                    i.Click -= e;
+                    item.Click -= handler;
                 }
                 this.buyNowMenu = value;
-                i = this.buyNowMenu;
-                if (i != null)
+                item = this.buyNowMenu;
+                if (item != null)
                 {
-                    i.Click += e;
+                    item.Click += handler;
                 }
             }
         }
@@ -598,8 +572,7 @@ namespace DuplicateFinder
         {
             get
             {
-                global::System.Windows.Forms.ToolStripSeparator e = this.buyNowSeparator;
-                return e;
+                return this.buyNowSeparator;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
@@ -612,24 +585,23 @@ namespace DuplicateFinder
         {
             get
             {
-                global::System.Windows.Forms.ToolStripMenuItem e = this.onlineHelpMenu;
-                return e;
+                return this.onlineHelpMenu;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
                 // Same detach, swap and attach order, bound to HandleOnlineHelpClick.
-                global::System.EventHandler e = new global::System.EventHandler(this.HandleOnlineHelpClick);
-                global::System.Windows.Forms.ToolStripMenuItem i = this.onlineHelpMenu;
-                if (i != null)
+                global::System.EventHandler handler = new global::System.EventHandler(this.HandleOnlineHelpClick);
+                global::System.Windows.Forms.ToolStripMenuItem item = this.onlineHelpMenu;
+                if (item != null)
                 {
-                    i.Click -= e;
+                    item.Click -= handler;
                 }
                 this.onlineHelpMenu = value;
-                i = this.onlineHelpMenu;
-                if (i != null)
+                item = this.onlineHelpMenu;
+                if (item != null)
                 {
-                    i.Click += e;
+                    item.Click += handler;
                 }
             }
         }
@@ -638,24 +610,23 @@ namespace DuplicateFinder
         {
             get
             {
-                global::System.Windows.Forms.ToolStripMenuItem e = this.faqMenu;
-                return e;
+                return this.faqMenu;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
                 // Same detach, swap and attach order, bound to HandleFaqClick.
-                global::System.EventHandler e = new global::System.EventHandler(this.HandleFaqClick);
-                global::System.Windows.Forms.ToolStripMenuItem i = this.faqMenu;
-                if (i != null)
+                global::System.EventHandler handler = new global::System.EventHandler(this.HandleFaqClick);
+                global::System.Windows.Forms.ToolStripMenuItem item = this.faqMenu;
+                if (item != null)
                 {
-                    i.Click -= e;
+                    item.Click -= handler;
                 }
                 this.faqMenu = value;
-                i = this.faqMenu;
-                if (i != null)
+                item = this.faqMenu;
+                if (item != null)
                 {
-                    i.Click += e;
+                    item.Click += handler;
                 }
             }
         }
@@ -664,8 +635,7 @@ namespace DuplicateFinder
         {
             get
             {
-                global::System.Windows.Forms.ToolStripSeparator e = this.helpSeparator1;
-                return e;
+                return this.helpSeparator1;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
@@ -678,24 +648,23 @@ namespace DuplicateFinder
         {
             get
             {
-                global::System.Windows.Forms.ToolStripMenuItem e = this.checkUpdateMenu;
-                return e;
+                return this.checkUpdateMenu;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
                 // Same detach, swap and attach order, bound to HandleCheckUpdateClick.
-                global::System.EventHandler e = new global::System.EventHandler(this.HandleCheckUpdateClick);
-                global::System.Windows.Forms.ToolStripMenuItem i = this.checkUpdateMenu;
-                if (i != null)
+                global::System.EventHandler handler = new global::System.EventHandler(this.HandleCheckUpdateClick);
+                global::System.Windows.Forms.ToolStripMenuItem item = this.checkUpdateMenu;
+                if (item != null)
                 {
-                    i.Click -= e;
+                    item.Click -= handler;
                 }
                 this.checkUpdateMenu = value;
-                i = this.checkUpdateMenu;
-                if (i != null)
+                item = this.checkUpdateMenu;
+                if (item != null)
                 {
-                    i.Click += e;
+                    item.Click += handler;
                 }
             }
         }
@@ -704,24 +673,23 @@ namespace DuplicateFinder
         {
             get
             {
-                global::System.Windows.Forms.ToolStripMenuItem e = this.createTicketMenu;
-                return e;
+                return this.createTicketMenu;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
                 // Same detach, swap and attach order, bound to HandleCreateTicketClick.
-                global::System.EventHandler e = new global::System.EventHandler(this.HandleCreateTicketClick);
-                global::System.Windows.Forms.ToolStripMenuItem i = this.createTicketMenu;
-                if (i != null)
+                global::System.EventHandler handler = new global::System.EventHandler(this.HandleCreateTicketClick);
+                global::System.Windows.Forms.ToolStripMenuItem item = this.createTicketMenu;
+                if (item != null)
                 {
-                    i.Click -= e;
+                    item.Click -= handler;
                 }
                 this.createTicketMenu = value;
-                i = this.createTicketMenu;
-                if (i != null)
+                item = this.createTicketMenu;
+                if (item != null)
                 {
-                    i.Click += e;
+                    item.Click += handler;
                 }
             }
         }
@@ -730,8 +698,7 @@ namespace DuplicateFinder
         {
             get
             {
-                global::System.Windows.Forms.ToolStripSeparator e = this.helpSeparator2;
-                return e;
+                return this.helpSeparator2;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
@@ -744,24 +711,23 @@ namespace DuplicateFinder
         {
             get
             {
-                global::System.Windows.Forms.ToolStripMenuItem e = this.aboutMenu;
-                return e;
+                return this.aboutMenu;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
                 // Same detach, swap and attach order, bound to HandleAboutClick.
-                global::System.EventHandler e = new global::System.EventHandler(this.HandleAboutClick);
-                global::System.Windows.Forms.ToolStripMenuItem i = this.aboutMenu;
-                if (i != null)
+                global::System.EventHandler handler = new global::System.EventHandler(this.HandleAboutClick);
+                global::System.Windows.Forms.ToolStripMenuItem item = this.aboutMenu;
+                if (item != null)
                 {
-                    i.Click -= e;
+                    item.Click -= handler;
                 }
                 this.aboutMenu = value;
-                i = this.aboutMenu;
-                if (i != null)
+                item = this.aboutMenu;
+                if (item != null)
                 {
-                    i.Click += e;
+                    item.Click += handler;
                 }
             }
         }
@@ -770,8 +736,7 @@ namespace DuplicateFinder
         {
             get
             {
-                global::System.Windows.Forms.Panel e = this.bottomPanel;
-                return e;
+                return this.bottomPanel;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
@@ -786,8 +751,7 @@ namespace DuplicateFinder
         {
             get
             {
-                global::System.Windows.Forms.ToolStrip e = this.mainToolStrip;
-                return e;
+                return this.mainToolStrip;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
@@ -800,25 +764,24 @@ namespace DuplicateFinder
         {
             get
             {
-                global::System.Windows.Forms.ToolStripButton e = this.scanButton;
-                return e;
+                return this.scanButton;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
                 // HandleScanClick is moved from the old button to the new one. A replaced button
                 // can no longer start a scan.
-                global::System.EventHandler e = new global::System.EventHandler(this.HandleScanClick);
-                global::System.Windows.Forms.ToolStripButton i = this.scanButton;
-                if (i != null)
+                global::System.EventHandler handler = new global::System.EventHandler(this.HandleScanClick);
+                global::System.Windows.Forms.ToolStripButton item = this.scanButton;
+                if (item != null)
                 {
-                    i.Click -= e;
+                    item.Click -= handler;
                 }
                 this.scanButton = value;
-                i = this.scanButton;
-                if (i != null)
+                item = this.scanButton;
+                if (item != null)
                 {
-                    i.Click += e;
+                    item.Click += handler;
                 }
             }
         }
@@ -827,25 +790,24 @@ namespace DuplicateFinder
         {
             get
             {
-                global::System.Windows.Forms.ToolStripButton e = this.cancelButton;
-                return e;
+                return this.cancelButton;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                // HandleCancelClick follows the same rule, so exactly one button at a time can
-                // trigger a cancel.
-                global::System.EventHandler e = new global::System.EventHandler(this.HandleCancelClick);
-                global::System.Windows.Forms.ToolStripButton i = this.cancelButton;
-                if (i != null)
+                // HandleCancelClick follows the same rule, so exactly one toolbar button at a time
+                // can trigger a cancel (btnCancel shares the handler).
+                global::System.EventHandler handler = new global::System.EventHandler(this.HandleCancelClick);
+                global::System.Windows.Forms.ToolStripButton item = this.cancelButton;
+                if (item != null)
                 {
-                    i.Click -= e;
+                    item.Click -= handler;
                 }
                 this.cancelButton = value;
-                i = this.cancelButton;
-                if (i != null)
+                item = this.cancelButton;
+                if (item != null)
                 {
-                    i.Click += e;
+                    item.Click += handler;
                 }
             }
         }
@@ -854,8 +816,7 @@ namespace DuplicateFinder
         {
             get
             {
-                global::System.Windows.Forms.ToolStripSeparator e = this.toolStripSeparator1;
-                return e;
+                return this.toolStripSeparator1;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
@@ -868,8 +829,7 @@ namespace DuplicateFinder
         {
             get
             {
-                global::System.Windows.Forms.ToolStripDropDownButton e = this.markingDropDown;
-                return e;
+                return this.markingDropDown;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
@@ -877,17 +837,17 @@ namespace DuplicateFinder
                 // This uses DropDownOpening, which fires before the drop-down is shown. The
                 // handler can still change its items before the user sees them. This differs from
                 // the action menu, which uses DropDownOpened.
-                global::System.EventHandler e = new global::System.EventHandler(this.HandleMarkingDropDownOpening);
-                global::System.Windows.Forms.ToolStripDropDownButton i = this.markingDropDown;
-                if (i != null)
+                global::System.EventHandler handler = new global::System.EventHandler(this.HandleMarkingDropDownOpening);
+                global::System.Windows.Forms.ToolStripDropDownButton item = this.markingDropDown;
+                if (item != null)
                 {
-                    i.DropDownOpening -= e;
+                    item.DropDownOpening -= handler;
                 }
                 this.markingDropDown = value;
-                i = this.markingDropDown;
-                if (i != null)
+                item = this.markingDropDown;
+                if (item != null)
                 {
-                    i.DropDownOpening += e;
+                    item.DropDownOpening += handler;
                 }
             }
         }
@@ -896,8 +856,7 @@ namespace DuplicateFinder
         {
             get
             {
-                global::System.Windows.Forms.ToolStripSeparator e = this.toolStripSeparator2;
-                return e;
+                return this.toolStripSeparator2;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
@@ -910,24 +869,23 @@ namespace DuplicateFinder
         {
             get
             {
-                global::System.Windows.Forms.ToolStripButton e = this.moveButton;
-                return e;
+                return this.moveButton;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
                 // Same detach, swap and attach order, bound to HandleMoveClick.
-                global::System.EventHandler e = new global::System.EventHandler(this.HandleMoveClick);
-                global::System.Windows.Forms.ToolStripButton i = this.moveButton;
-                if (i != null)
+                global::System.EventHandler handler = new global::System.EventHandler(this.HandleMoveClick);
+                global::System.Windows.Forms.ToolStripButton item = this.moveButton;
+                if (item != null)
                 {
-                    i.Click -= e;
+                    item.Click -= handler;
                 }
                 this.moveButton = value;
-                i = this.moveButton;
-                if (i != null)
+                item = this.moveButton;
+                if (item != null)
                 {
-                    i.Click += e;
+                    item.Click += handler;
                 }
             }
         }
@@ -936,24 +894,23 @@ namespace DuplicateFinder
         {
             get
             {
-                global::System.Windows.Forms.ToolStripButton e = this.copyFilesButton;
-                return e;
+                return this.copyFilesButton;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
                 // Same detach, swap and attach order, bound to HandleCopyFilesClick.
-                global::System.EventHandler e = new global::System.EventHandler(this.HandleCopyFilesClick);
-                global::System.Windows.Forms.ToolStripButton i = this.copyFilesButton;
-                if (i != null)
+                global::System.EventHandler handler = new global::System.EventHandler(this.HandleCopyFilesClick);
+                global::System.Windows.Forms.ToolStripButton item = this.copyFilesButton;
+                if (item != null)
                 {
-                    i.Click -= e;
+                    item.Click -= handler;
                 }
                 this.copyFilesButton = value;
-                i = this.copyFilesButton;
-                if (i != null)
+                item = this.copyFilesButton;
+                if (item != null)
                 {
-                    i.Click += e;
+                    item.Click += handler;
                 }
             }
         }
@@ -962,24 +919,23 @@ namespace DuplicateFinder
         {
             get
             {
-                global::System.Windows.Forms.ToolStripButton e = this.renameButton;
-                return e;
+                return this.renameButton;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
                 // Same detach, swap and attach order, bound to HandleRenameClick.
-                global::System.EventHandler e = new global::System.EventHandler(this.HandleRenameClick);
-                global::System.Windows.Forms.ToolStripButton i = this.renameButton;
-                if (i != null)
+                global::System.EventHandler handler = new global::System.EventHandler(this.HandleRenameClick);
+                global::System.Windows.Forms.ToolStripButton item = this.renameButton;
+                if (item != null)
                 {
-                    i.Click -= e;
+                    item.Click -= handler;
                 }
                 this.renameButton = value;
-                i = this.renameButton;
-                if (i != null)
+                item = this.renameButton;
+                if (item != null)
                 {
-                    i.Click += e;
+                    item.Click += handler;
                 }
             }
         }
@@ -988,8 +944,7 @@ namespace DuplicateFinder
         {
             get
             {
-                global::System.Windows.Forms.StatusStrip e = this.statusStrip;
-                return e;
+                return this.statusStrip;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
@@ -1002,8 +957,7 @@ namespace DuplicateFinder
         {
             get
             {
-                global::System.Windows.Forms.ToolStripStatusLabel e = this.statusLabel1;
-                return e;
+                return this.statusLabel1;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set

@@ -18,8 +18,7 @@ namespace DuplicateFinder
 
                 foreach ( var itm in vScans.Files )
                 {
-                    var FNum = itm.FileSize;
-                    itm.SortItem = FNum.ToString();
+                    itm.SortItem = itm.FileSize.ToString();
                     if ( SameFN )
                     {
                         itm.SortItem += itm.FileName.ToLower();
@@ -60,7 +59,7 @@ namespace DuplicateFinder
 
                     foreach ( var itm in value )
                     {
-                        itm.Hash = ComputeFileHash(itm.FullPath);
+                        itm.Hash = AppHelpers.ComputeFileHash(itm.FullPath);
 
                         GroupCount += 1;
                         statusText = MessageStringsKit.ResourceStrings.GetString(4928) + GroupCount + MessageStringsKit.ResourceStrings.GetString(4856) + vScans.FileCount + MessageStringsKit.ResourceStrings.GetString(4860) + string.Format(MessageStringsKit.ResourceStrings.GetString(4864), ((double)GroupCount / (double)vScans.FileCount) * (double)100);
@@ -71,12 +70,12 @@ namespace DuplicateFinder
                                   group an by an.Hash into grp
                                   select grp).Where(grp => !string.IsNullOrEmpty(grp.Key) && grp.Count() > 1);
 
-                    foreach ( var i in grpres )
+                    foreach ( var hashGroup in grpres )
                     {
                         GroupIndex += 1;
                         IsBase = true;
 
-                        foreach ( var rs in i )
+                        foreach ( var rs in hashGroup )
                         {
                             rs.Grp = GroupIndex;
 
@@ -112,14 +111,9 @@ namespace DuplicateFinder
             }
         }
 
-        private string ComputeFileHash(string e)
+        private void UpdateFolderScanStatus(ref string message)
         {
-            return AppHelpers.ComputeFileHash(e);
-        }
-
-        private void UpdateStatus2(ref string e)
-        {
-            statusText = e;
+            statusText = message;
             summaryText = string.Format(MessageStringsKit.ResourceStrings.GetString(4940), vFTracker.FolderList.Count);
             lblTime.Text = string.Format(MessageStringsKit.ResourceStrings.GetString(4828), stopwatch.Elapsed.TotalHours, stopwatch.Elapsed.Minutes, stopwatch.Elapsed.Seconds);
         }
@@ -129,20 +123,20 @@ namespace DuplicateFinder
             bwFolder.RunWorkerAsync();
         }
 
-        private long GetDirectorySize(string e, bool i = true)
+        private long GetDirectorySize(string path, bool includeSubfolders = true)
         {
             long s = 0;
 
             try
             {
-                var di = new DirectoryInfo(e);
+                var di = new DirectoryInfo(path);
 
                 foreach ( var f in di.GetFiles() )
                 {
                     s += f.Length;
                 }
 
-                if ( i )
+                if ( includeSubfolders )
                 {
                     foreach ( var d in di.GetDirectories() )
                     {
@@ -152,13 +146,13 @@ namespace DuplicateFinder
             }
             catch ( Exception ex )
             {
-                AppHelpers.LogError(MessageStringsKit.ResourceStrings.GetString(4944), ex.Message, e);
+                AppHelpers.LogError(MessageStringsKit.ResourceStrings.GetString(4944), ex.Message, path);
             }
 
             return s;
         }
 
-        private void OnFolderScanDoWork(object e, System.ComponentModel.DoWorkEventArgs i)
+        private void OnFolderScanDoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
         {
             int _Group;
             int _Count = 0;
@@ -178,8 +172,8 @@ namespace DuplicateFinder
 
                 try
                 {
-                    f.Folders = Conversions.ToInteger(Directory.GetDirectories(f.FullPath).Length);
-                    f.Files = Conversions.ToInteger(Directory.GetFiles(f.FullPath).Length);
+                    f.Folders = Directory.GetDirectories(f.FullPath).Length;
+                    f.Files = Directory.GetFiles(f.FullPath).Length;
                 }
                 catch ( Exception ex )
                 {
