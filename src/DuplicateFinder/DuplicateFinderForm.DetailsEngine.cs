@@ -16,7 +16,7 @@ namespace DuplicateFinder
         {
             int progress = 0;
             int groupNo = 0;
-            bool flag;
+            bool isFirst;
             if (ResourceStrings.IsDisabled(0x244))
             {
                 return;
@@ -54,7 +54,7 @@ namespace DuplicateFinder
             foreach (var group in groups)
             {
                 groupNo = checked(groupNo + 1);
-                flag = true;
+                isFirst = true;
                 foreach (FileEntry item in group.Group)
                 {
                     item.Grp = groupNo;
@@ -70,9 +70,9 @@ namespace DuplicateFinder
                         }
                     }
                     AppHelpers.Results.Add(item);
-                    if (flag)
+                    if (isFirst)
                     {
-                        flag = false;
+                        isFirst = false;
                     }
                     else
                     {

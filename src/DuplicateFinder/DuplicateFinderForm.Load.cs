@@ -49,35 +49,27 @@ namespace DuplicateFinder {
                     }
                 }
                 try {
-                    EvgvGkXsg2(AppHelpers.Settings.GetValue(ResourceStrings.BRKM4ed8Br(1516), ResourceStrings.BRKM4ed8Br(24)));
+                    LoadLanguage(AppHelpers.Settings.GetValue(ResourceStrings.BRKM4ed8Br(1516), ResourceStrings.BRKM4ed8Br(24)));
                     string engine = AppHelpers.Settings.GetValue(ResourceStrings.BRKM4ed8Br(4684), Conversions.ToString(1));
-                    bool matches;
-                    matches = engine == Conversions.ToString(1);
-                    if (matches) {
+                    if (engine == Conversions.ToString(1)) {
                         Engines1.opt01.Checked = true;
                     } else {
-                        matches = engine == Conversions.ToString(2);
-                        if (matches) {
+                        if (engine == Conversions.ToString(2)) {
                             Engines1.opt02.Checked = true;
                         } else {
-                            matches = engine == Conversions.ToString(3);
-                            if (matches) {
+                            if (engine == Conversions.ToString(3)) {
                                 Engines1.opt1.Checked = true;
                             } else {
-                                matches = engine == Conversions.ToString(4);
-                                if (matches) {
+                                if (engine == Conversions.ToString(4)) {
                                     Engines1.opt2.Checked = true;
                                 } else {
-                                    matches = engine == Conversions.ToString(5);
-                                    if (matches) {
+                                    if (engine == Conversions.ToString(5)) {
                                         Engines1.opt3.Checked = true;
                                     } else {
-                                        matches = engine == Conversions.ToString(6);
-                                        if (matches) {
+                                        if (engine == Conversions.ToString(6)) {
                                             Engines1.opt4.Checked = true;
                                         } else {
-                                            matches = engine == Conversions.ToString(7);
-                                            if (matches) {
+                                            if (engine == Conversions.ToString(7)) {
                                                 Engines1.opt5.Checked = true;
                                             }
                                         }
@@ -137,7 +129,7 @@ namespace DuplicateFinder {
                     }
                 } catch (Exception ex) {
                     ProjectData.SetProjectError(ex);
-                    EvgvGkXsg2(ResourceStrings.BRKM4ed8Br(24));
+                    LoadLanguage(ResourceStrings.BRKM4ed8Br(24));
                     AppHelpers.ShowMessage(ex.Message, AppHelpers.MessageOptions.None, ResourceStrings.BRKM4ed8Br(4760), false, "");
                     ProjectData.ClearProjectError();
                 }

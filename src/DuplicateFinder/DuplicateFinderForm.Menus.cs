@@ -51,7 +51,7 @@ namespace DuplicateFinder
 		{
 			AppHost.MyServices.Forms.frmSelLang.ShowDialog();
 			AppHost.MyServices.Forms.frmSelLang.Close();
-			EvgvGkXsg2(AppHelpers.Settings.GetValue(ResourceStrings.GetString(1516), ResourceStrings.GetString(24)));
+			LoadLanguage(AppHelpers.Settings.GetValue(ResourceStrings.GetString(1516), ResourceStrings.GetString(24)));
 		}
 
 		private void HandleAutomaticClick(object sender, EventArgs e)

@@ -139,7 +139,7 @@ namespace DuplicateFinder
 		private string DecodeValue(string value) => DecodeSetting(value);
 
 		/// <summary>Loads the named language file, shipped in the Languages folder beside the program, into AppHelpers.Language.</summary>
-		private void EvgvGkXsg2(string language)
+		private void LoadLanguage(string language)
 		{
 			AppHelpers.Language.Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Languages", language + ".xml"), false);
 		}
