@@ -58,15 +58,15 @@ namespace DuplicateFinder.Tests
 				var editor = harness.Form.Exclusion1;
 				harness.Form.TabControl1.SelectedTab = harness.Form.tExclusions;
 				string folder = harness.Files.Folder("cache");
-				editor.ExlcusionList = "*.tmp|" + folder + "|*.bak";
+				editor.ExclusionList = "*.tmp|" + folder + "|*.bak";
 				Assert.Equal("*.tmp;*.bak", editor.ExFileMask);
 				Assert.Equal(new[] { folder }, editor.ExPaths);
-				Assert.Equal("*.tmp|" + folder + "|*.bak", editor.ExlcusionList);
+				Assert.Equal("*.tmp|" + folder + "|*.bak", editor.ExclusionList);
 
 				editor.txtMask.Text = "*.log; *.tmp";
 				editor.btnAddMask.PerformClick();
 				Assert.Equal("*.tmp;*.bak;*.log", editor.ExFileMask);
-				editor.ExlcusionList = "";
+				editor.ExclusionList = "";
 				Assert.Equal("", editor.ExFileMask);
 				Assert.Empty(editor.ExPaths);
 			}

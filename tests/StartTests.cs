@@ -96,7 +96,7 @@ namespace DuplicateFinder.Tests
 					harness.Form.Engines1.chkSameDt2.Checked = false;
 					harness.Form.PathList.Paths = a;
 					harness.Form.ProtectList.Paths = p;
-					harness.Form.Exclusion1.ExlcusionList = "*.tmp";
+					harness.Form.Exclusion1.ExclusionList = "*.tmp";
 					harness.Form.Close();
 				}
 				using (var harness = new FormHarness(files))

@@ -1593,7 +1593,7 @@ namespace DuplicateFinder
 			//
 			this.Exclusion1.BackColor = System.Drawing.Color.Transparent;
 			this.Exclusion1.Dock = System.Windows.Forms.DockStyle.Bottom;
-			this.Exclusion1.ExlcusionList = "";
+			this.Exclusion1.ExclusionList = "";
 			this.Exclusion1.Location = new System.Drawing.Point(5, -122);
 			this.Exclusion1.Name = MessageStringsKit.ResourceStrings.BRKM4ed8Br(4360);
 			this.Exclusion1.Size = new System.Drawing.Size(182, 185);

@@ -139,7 +139,7 @@ namespace DuplicateFinder {
                 txtSize2.Enabled = chkSizeRange.Checked;
                 txtSizeOption.Enabled = chkSizeRange.Checked;
                 try {
-                    Exclusion1.ExlcusionList = AppHelpers.Settings.GetValue(ResourceStrings.BRKM4ed8Br(4764), "");
+                    Exclusion1.ExclusionList = AppHelpers.Settings.GetValue(ResourceStrings.BRKM4ed8Br(4764), "");
                     ProtectList.Paths = AppHelpers.Settings.GetValue(ResourceStrings.BRKM4ed8Br(4388), "");
                 } catch (Exception ex) {
                     ProjectData.SetProjectError(ex);

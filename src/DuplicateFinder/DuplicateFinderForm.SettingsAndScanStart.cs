@@ -95,7 +95,7 @@ namespace DuplicateFinder
 				AppHelpers.Settings.SetValue(MessageStringsKit.ResourceStrings.GetString(4316), Conversions.ToString(chkSysFiles.Checked));
 				AppHelpers.Settings.SetValue(MessageStringsKit.ResourceStrings.GetString(4340), Conversions.ToString(chkSysFolders.Checked));
 				AppHelpers.Settings.SetValue(MessageStringsKit.ResourceStrings.GetString(4212), PathList.Paths);
-				AppHelpers.Settings.SetValue(MessageStringsKit.ResourceStrings.GetString(4764), Exclusion1.ExlcusionList);
+				AppHelpers.Settings.SetValue(MessageStringsKit.ResourceStrings.GetString(4764), Exclusion1.ExclusionList);
 				AppHelpers.Settings.SetValue(MessageStringsKit.ResourceStrings.GetString(4388), ProtectList.Paths);
 				AppHelpers.Settings.SetValue(MessageStringsKit.ResourceStrings.GetString(4412), Conversions.ToString(m_preview.Checked));
 				AppHelpers.Settings.SetValue(MessageStringsKit.ResourceStrings.GetString(3764), Conversions.ToString(mBeep.Checked));

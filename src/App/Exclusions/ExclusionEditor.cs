@@ -108,7 +108,7 @@ namespace App.Exclusions
 		}
 
 		/// <summary>Every mask and folder joined by '|'; setting it replaces the list ("" empties it).</summary>
-		public string ExlcusionList
+		public string ExclusionList
 		{
 			get { return string.Join("|", lstExclusions.Items.Cast<string>()); }
 			set

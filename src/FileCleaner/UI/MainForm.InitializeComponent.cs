@@ -663,7 +663,7 @@ namespace FileCleaner.UI
             //'Exclusion1
             this.Exclusion1.BackColor = System.Drawing.Color.Transparent;
             this.Exclusion1.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.Exclusion1.ExlcusionList = "";
+            this.Exclusion1.ExclusionList = "";
             this.Exclusion1.Location = new System.Drawing.Point(5, 42);
             this.Exclusion1.Name = MessageStringsKit.ResourceStrings.GetText(4360);
             this.Exclusion1.Size = new System.Drawing.Size(649, 185);
