@@ -62,20 +62,20 @@ namespace DuplicateFinder.Tests
 			{
 				var engines = harness.Form.Engines1;
 				engines.chkSameName3.Checked = engines.chkSameExt3.Checked = engines.chkSameDT3.Checked = engines.chkCache3.Checked = true;
-				Assert.Equal("a/dup.txt=1 b/dup.txt=1 c/dup.txt=0 c/other.txt=0 d/big.txt=0", Run(harness, "FindDuplicates3"));
+				Assert.Equal("a/dup.txt=1 b/dup.txt=1 c/dup.txt=0 c/other.txt=0 d/big.txt=0", Run(harness, "FindSameContentCached"));
 				Assert.True(File.Exists(Path.Combine(AppOptions.DataFolder, "4924")));
 
 				// c/dup.txt gets a's content with its size and date unchanged: the cache still gives its old hash.
 				harness.Files.Write("c/dup.txt", "hello world", Written);
-				Assert.Equal("a/dup.txt=1 b/dup.txt=1 c/dup.txt=0 c/other.txt=0 d/big.txt=0", Run(harness, "FindDuplicates3"));
+				Assert.Equal("a/dup.txt=1 b/dup.txt=1 c/dup.txt=0 c/other.txt=0 d/big.txt=0", Run(harness, "FindSameContentCached"));
 				engines.chkCache3.Checked = false;
-				Assert.Equal("a/dup.txt=1 b/dup.txt=1 c/dup.txt=1 c/other.txt=0 d/big.txt=0", Run(harness, "FindDuplicates3"));
+				Assert.Equal("a/dup.txt=1 b/dup.txt=1 c/dup.txt=1 c/other.txt=0 d/big.txt=0", Run(harness, "FindSameContentCached"));
 
 				// With another date the cached hash is computed again.
 				engines.chkCache3.Checked = true;
 				harness.Files.Write("c/dup.txt", "hello worle", Written.AddHours(1));
 				engines.chkSameDT3.Checked = false;
-				Assert.Equal("a/dup.txt=1 b/dup.txt=1 c/dup.txt=0 c/other.txt=0 d/big.txt=0", Run(harness, "FindDuplicates3"));
+				Assert.Equal("a/dup.txt=1 b/dup.txt=1 c/dup.txt=0 c/other.txt=0 d/big.txt=0", Run(harness, "FindSameContentCached"));
 			}
 		}
 
@@ -98,7 +98,7 @@ namespace DuplicateFinder.Tests
 			using (var harness = new FormHarness())
 			{
 				harness.Form.Engines1.chkCache3.Checked = true;
-				foreach (string engine in new[] { "FindDuplicates2", "FindDuplicates3", "FindDuplicatesByHash", "ProcessScannedFiles" })
+				foreach (string engine in new[] { "FindSameContent", "FindSameContentCached", "FindDuplicatesByHash", "ProcessScannedFiles" })
 				{
 					harness.Files.Write("a/dup.txt", "hello world", Written);
 					harness.Files.Write("b/dup.txt", "hello worle", Written);
@@ -107,7 +107,7 @@ namespace DuplicateFinder.Tests
 				// Back with the same size and date, they are read again, not taken from the cache of the failed read.
 				harness.Files.Write("a/dup.txt", "hello world", Written);
 				harness.Files.Write("b/dup.txt", "hello world", Written);
-				Assert.Equal("a/dup.txt=1 b/dup.txt=1", Run(harness, "FindDuplicates3"));
+				Assert.Equal("a/dup.txt=1 b/dup.txt=1", Run(harness, "FindSameContentCached"));
 				// Text files are no audio: the music engine leaves them out, and no copy of them behind.
 				int copies = Directory.GetFiles(Path.GetTempPath(), "*164.txt").Length;
 				Assert.Equal("a/dup.txt=0 b/dup.txt=0", Run(harness, "ProcessScannedFiles"));
@@ -233,7 +233,7 @@ namespace DuplicateFinder.Tests
 				Song(harness, "keep [1]#168/a.mp3", 0x11, "Yesterday", "The Beatles", "Help!");
 				Song(harness, "other/a.mp3", 0x11, "Yesterday", "The Beatles", "Help!");
 				harness.Form.ProtectList.Paths = Path.Combine(harness.Files.Root, "keep [1]#");
-				foreach (string engine in new[] { "FindDuplicates2", "FindDuplicates", "FindDuplicates3", "FindDuplicatesByHash", "ProcessTracks", "ProcessScannedFiles" })
+				foreach (string engine in new[] { "FindSameContent", "FindSameDetails", "FindSameContentCached", "FindDuplicatesByHash", "ProcessTracks", "ProcessScannedFiles" })
 				{
 					Assert.Equal("keep [1]#168/a.mp3=1 other/a.mp3=1", Run(harness, engine));
 					var session = (ScanSession)typeof(DuplicateFinderForm).GetProperty("vScans", Private).GetValue(harness.Form);

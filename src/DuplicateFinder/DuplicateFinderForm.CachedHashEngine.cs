@@ -18,7 +18,7 @@ namespace DuplicateFinder
 {
     public partial class DuplicateFinderForm : BaseForm
     {
-        private void FindDuplicates3()
+        private void FindSameContentCached()
         {
             string storedKey = DecodeValue(AppHelpers.Settings.GetValue(ResourceStrings.GetString(280), ""));
             CacheKeyParts.Part1 = DecodeValue(AppHelpers.Settings.GetValue(ResourceStrings.GetString(284), ""));

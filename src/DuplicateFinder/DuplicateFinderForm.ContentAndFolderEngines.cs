@@ -10,7 +10,7 @@ namespace DuplicateFinder
 {
     public partial class DuplicateFinderForm : BaseFormsKit.BaseForm
     {
-        private void FindDuplicates2()
+        private void FindSameContent()
         {
             if (MessageStringsKit.ResourceStrings.GetFlag(592))
             {

@@ -12,7 +12,7 @@ namespace DuplicateFinder
 
     public partial class DuplicateFinderForm : BaseForm
     {
-        private void FindDuplicates()
+        private void FindSameDetails()
         {
             int progress = 0;
             int groupNo = 0;

@@ -36,15 +36,15 @@ namespace DuplicateFinder
             {
                 if (Engines1.opt01.Checked)
                 {
-                    FindDuplicates2();
+                    FindSameContent();
                 }
                 if (Engines1.opt02.Checked)
                 {
-                    FindDuplicates();
+                    FindSameDetails();
                 }
                 if (Engines1.opt1.Checked)
                 {
-                    FindDuplicates3();
+                    FindSameContentCached();
                 }
                 if (Engines1.opt3.Checked)
                 {
