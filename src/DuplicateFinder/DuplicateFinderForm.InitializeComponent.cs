@@ -1066,7 +1066,7 @@ namespace DuplicateFinder
 			//mKeepHighBitRate
 			//
 			this.mKeepHighBitRate.ForeColor = System.Drawing.Color.FromArgb(64, 64, 64);
-			this.mKeepHighBitRate.Name = MessageStringsKit.ResourceStrings.BRKM4ed8Br(4096);
+			this.mKeepHighBitRate.Name = MessageStringsKit.ResourceStrings.BRKM4ed8Br(BufferSize);
 			this.mKeepHighBitRate.Size = new System.Drawing.Size(187, 22);
 			this.mKeepHighBitRate.Text = MessageStringsKit.ResourceStrings.BRKM4ed8Br(4100);
 			//
